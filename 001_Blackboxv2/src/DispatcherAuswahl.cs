@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Blackbox.Entities.Darm;
-using Blackbox.BusinessLogic.Research;
-using Blackbox.BusinessLogic.Util;
 using Blackbox.BusinessLogic.Darm;
 using Blackbox.BusinessLogic.Darm.Common;
 using Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus;
@@ -128,6 +126,19 @@ namespace Blackbox_v2
                 throw ex;
             }
             return new OperationResult(true, "OperationMessages.success");
+        }
+        /// <summary>
+        /// Loads a research database (the study-cases XML written by the research export) into its
+        /// own dataset. The loader publishes to AllInformationsDTO.DSPatDarm, so the dataset of the
+        /// Darm module is put back afterwards.
+        /// </summary>
+        public DSPatientDarm FillDarmPatientDatasetWithPatientData(string aXmlFilePath)
+        {
+            DSPatientDarm dsPatDarmModulDarm = AllInformationsDTO.DSPatDarm;
+            LoadDataFromStudyCasesXml(aXmlFilePath);
+            DSPatientDarm dsDatenbank = AllInformationsDTO.DSPatDarm;
+            AllInformationsDTO.DSPatDarm = dsPatDarmModulDarm;
+            return dsDatenbank;
         }
         public void MakeFirstValidationsAndBerechnungen(DSPatientDarm dSPatientDarm, AuswahlInfo aInfo)
         {

@@ -3,7 +3,6 @@ using Blackbox.BusinessLogic;
 using System;
 using Blackbox.BusinessLogic.Darm;
 using System.Collections.Generic;
-using Blackbox.BusinessLogic.Enumerations.Darm;
 using System.Linq;
 using Blackbox.BusinessLogic.Darm.AllInformations;
 
@@ -18,7 +17,7 @@ namespace Blackbox.Research
 
             foreach (string regNr in distinctRegNrs)
             {
-                int patCount = dsPatientDarm.Fall.Where(f => f.FallDatum.Year == GeneralInformation.Kennzahlenjahr).Where(f => f.RegNr == regNr).Count(); // count patientenzahlen
+                int patCount = dsPatientDarm.Fall.Where(f => f.FallDatum.Year == AllInformations.GeneralInformation.Kennzahlenjahr).Where(f => f.RegNr == regNr).Count(); // count patientenzahlen
 
                 distinctRegNrCount_PatCount.Add(regNr, patCount);
 

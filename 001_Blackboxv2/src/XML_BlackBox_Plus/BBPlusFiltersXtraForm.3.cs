@@ -7,6 +7,7 @@ using Blackbox_v2.BBUtil;
 using Blackbox.BusinessLogic;
 using Blackbox.BusinessLogic.Darm.AllInformations;
 using Blackbox.BusinessLogic.Darm;
+using Blackbox.BusinessLogic.Darm.Research;
 using Blackbox.Entities.Darm;
 using Blackbox.Research;
 
@@ -37,7 +38,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
 
             // The same Kennzahlenjahr is used for both filters, so the two groups are built
             // against one reference year and can be compared.
-            int Kennzahlenjahr = GeneralInformation.Kennzahlenjahr;
+            int Kennzahlenjahr = AllInformations.GeneralInformation.Kennzahlenjahr;
 
             MatrixService ServiceMatrix = new MatrixService();
             KaplanMeierService ServiceKaplanMeier = new KaplanMeierService();

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using Blackbox.BusinessLogic.Darm.Research;
-using Blackbox.BusinessLogic.Util;
 using Blackbox.BusinessLogic.Darm.XML;
 using Blackbox.Entities;
 using System.Linq;

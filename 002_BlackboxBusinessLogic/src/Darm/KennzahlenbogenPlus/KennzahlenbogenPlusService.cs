@@ -1,8 +1,5 @@
-using Blackbox.BusinessLogic.Darm.BaseServices;
-using Blackbox.BusinessLogic.Darm.Kennzahlenbogen;
 using Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus.Model;
-using Blackbox.Entities.Darm.DSPatientDarm;
-using Blackbox.Entities.Darm.DSTumordoku;
+using static Blackbox.Entities.Darm.DSPatientDarm;
 
 using System.Collections.Generic;
 

@@ -1,5 +1,6 @@
 using Blackbox.Entities.Darm;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Blackbox.BusinessLogic.Darm.Research
@@ -56,6 +57,29 @@ namespace Blackbox.BusinessLogic.Darm.Research
             // The returned flag is never set in this method, so it always returns false; a caller
             // cannot learn success from it.
             return ret;
+        }
+
+        /// <summary>
+        /// Log-rank statistic of two Kaplan-Meier value lists (one entry per case): |O1 - E1| / sqrt(V)
+        /// over the pooled event days; 0 when no event gives variance.
+        /// </summary>
+        public double GetLogRankTeststatistikT(List<KMWahrscheinlichkeit> aKMWerteGruppe1, List<KMWahrscheinlichkeit> aKMWerteGruppe2)
+        {
+            double unterRisiko1 = aKMWerteGruppe1.Count, unterRisiko2 = aKMWerteGruppe2.Count, beobachtetMinusErwartet = 0, varianz = 0;
+            var tage = aKMWerteGruppe1.Select(k => new { k, istGruppe1 = true }).Concat(aKMWerteGruppe2.Select(k => new { k, istGruppe1 = false }))
+                .GroupBy(x => x.k.TageBisZensierungOderErignis).OrderBy(g => g.Key);
+            foreach (var tag in tage)
+            {
+                double ereignisse1 = tag.Count(x => x.istGruppe1 && x.k.ZenzierungOderEreignis == ConstantsKM.Ereignis);
+                double ereignisse = tag.Count(x => x.k.ZenzierungOderEreignis == ConstantsKM.Ereignis);
+                double unterRisiko = unterRisiko1 + unterRisiko2;
+                beobachtetMinusErwartet += ereignisse1 - ereignisse * unterRisiko1 / unterRisiko;
+                if (unterRisiko > 1)
+                    varianz += ereignisse * unterRisiko1 * unterRisiko2 * (unterRisiko - ereignisse) / (unterRisiko * unterRisiko * (unterRisiko - 1));
+                unterRisiko1 -= tag.Count(x => x.istGruppe1);
+                unterRisiko2 -= tag.Count(x => !x.istGruppe1);
+            }
+            return varianz > 0 ? Math.Abs(beobachtetMinusErwartet) / Math.Sqrt(varianz) : 0;
         }
         /// <summary>
         /// Checks the stages from 1 upward and returns the first that matches, so a case matching
@@ -120,7 +144,7 @@ namespace Blackbox.BusinessLogic.Darm.Research
             return patientInfoService.GetLetztesDatumLebendQuelle(f);
         }
 
-        private DateTime GetDatumlokoregionaeresRezidiv(DSPatientDarm.FallRow f)
+        internal DateTime GetDatumlokoregionaeresRezidiv(DSPatientDarm.FallRow f)
         {
             // DateTime.MinValue marks that no dated follow-up reports a local recurrence.
             DateTime datum = DateTime.MinValue;
@@ -161,7 +185,7 @@ namespace Blackbox.BusinessLogic.Darm.Research
         /// <summary>
         /// Same rule as for local recurrence, applied to LymphknotenRezidiv == "1".
         /// </summary>
-        private DateTime GetDatumLymphknotenrezidiv(DSPatientDarm.FallRow f)
+        internal DateTime GetDatumLymphknotenrezidiv(DSPatientDarm.FallRow f)
         {
             DateTime datum = DateTime.MinValue;
             DSPatientDarm.FollowUpRow[] lfup = f.GetFollowUpRows();
@@ -194,7 +218,7 @@ namespace Blackbox.BusinessLogic.Darm.Research
         /// <summary>
         /// Same rule as for local recurrence, applied to Fernmetastasen == "1".
         /// </summary>
-        private DateTime GetDatumFernmetastase(DSPatientDarm.FallRow f)
+        internal DateTime GetDatumFernmetastase(DSPatientDarm.FallRow f)
         {
             DateTime datum = DateTime.MinValue;
             DSPatientDarm.FollowUpRow[] lfup = f.GetFollowUpRows();
@@ -227,7 +251,7 @@ namespace Blackbox.BusinessLogic.Darm.Research
         /// <summary>
         /// Same rule as for local recurrence, applied to Zweittumor == "1".
         /// </summary>
-        private DateTime GetDatumZweittumor(DSPatientDarm.FallRow f)
+        internal DateTime GetDatumZweittumor(DSPatientDarm.FallRow f)
         {
             DateTime datum = DateTime.MinValue;
             DSPatientDarm.FollowUpRow[] lfup = f.GetFollowUpRows();
@@ -260,7 +284,7 @@ namespace Blackbox.BusinessLogic.Darm.Research
         /// <summary>
         /// Returns DateTime.MinValue when no dated follow-up carries a death value.
         /// </summary>
-        private DateTime GetSterbedatum(DSPatientDarm.FallRow f)
+        internal DateTime GetSterbedatum(DSPatientDarm.FallRow f)
         {
             DateTime datum = DateTime.MinValue;
             DSPatientDarm.FollowUpRow[] lfup = f.GetFollowUpRows();

@@ -1,0 +1,6 @@
+namespace Blackbox.BusinessLogic
+{
+    public class CommandLineData
+    {
+    }
+}

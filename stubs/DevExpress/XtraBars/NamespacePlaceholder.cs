@@ -1,0 +1,7 @@
+// Stand-in for DevExpress built on System.Windows.Forms: the program only imports this namespace.
+namespace DevExpress.XtraBars
+{
+    internal static class NamespacePlaceholder
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress built on System.Windows.Forms: the program only imports this namespace.
+namespace DevExpress.XtraGrid.Views.Tile
+{
+    internal static class NamespacePlaceholder
+    {
+    }
+}
