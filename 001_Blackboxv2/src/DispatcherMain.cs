@@ -10,9 +10,7 @@ namespace Blackbox_v2
     {
         public int GetAnzahlFaelleKB(DSPatientDarm dsPatDarm)
         {
-            // The string selects the base population by name; a misspelled name would silently
-            // yield a different or empty list, so it must match what InformationServiceKB expects.
-            var lstFaelle = InformationServiceKB.GetFalldatensaetzeAbgeschlossenAndErrorFreeBasedOnGrundgesamtheit(dsPatDarm, "PrimaerFaelleGesamt");
+            var lstFaelle = InformationServiceKB.GetFalldatensaetzeAbgeschlossenAndErrorFreeBasedOnGrundgesamtheit(dsPatDarm, ConstantsKB.PrimaerfaelleGesamt);
 
             return lstFaelle.Count;
         }

@@ -1,4 +1,3 @@
-using Blackbox.Support;
 using DevExpress.XtraEditors;
 using log4net;
 using System;

@@ -1,4 +1,3 @@
-using Blackbox.Support;
 
 namespace Blackbox_v2.Support
 {

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Blackbox.Entities.Darm;
 
@@ -10,6 +12,30 @@ namespace Blackbox.BusinessLogic.Darm
     /// </summary>
     public class PatientInfoService
     {
+        /// <summary>
+        /// The cases of the loaded dataset in the order of the given case numbers.
+        /// </summary>
+        public List<DSPatientDarm.FallRow> GetAllPatientsBasedOnFallnummerList(List<string> fallnummerList)
+        {
+            return fallnummerList.Select(nr => AllInformationsDTO.DSPatDarm.Fall.First(f => f.FallNummer.ToString() == nr)).ToList();
+        }
+
+        /// <summary>
+        /// The patient record of each case, one row per case (columns: PatientenService).
+        /// </summary>
+        public DataTable GetAllPatientsInformationDatatable(List<DSPatientDarm.FallRow> faelle)
+        {
+            return new PatientenService().GetPatientsDatatable(faelle);
+        }
+
+        /// <summary>
+        /// The case numbers (column "Fallnummer") of the selected rows of a grid, in row order.
+        /// </summary>
+        public List<string> GetSelectedFallnummer(DevExpress.XtraGrid.Views.Grid.GridView gridView)
+        {
+            return gridView.GetSelectedRows().Select(rowHandle => RTUtils.CStrErr(gridView.GetRowCellValue(rowHandle, ConstantsDarm.FallnummerColumnName))).ToList();
+        }
+
         /// <summary>
         /// Date of the last follow-up before the first recurrence or death; DateTime.MinValue if none.
         /// </summary>

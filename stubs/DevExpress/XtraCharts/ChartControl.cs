@@ -30,7 +30,11 @@ namespace DevExpress.XtraCharts
         {
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
             BackColor = Color.White;
-            Series.Changed = Invalidate;
+            Series.Changed = () =>
+            {
+                crosshair = new List<CrosshairElement>();
+                Invalidate();
+            };
         }
 
         public SeriesCollection Series { get; } = new SeriesCollection();

@@ -147,12 +147,6 @@ namespace DevExpress.XtraEditors
             set { Value = value < MinDate ? MinDate : value > MaxDate ? MaxDate : value; }
         }
 
-        public object EditValue
-        {
-            get { return Value; }
-            set { DateTime = Convert.ToDateTime(value); }
-        }
-
         void ApplyLimits()
         {
             applyingLimits = true;

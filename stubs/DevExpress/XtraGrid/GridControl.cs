@@ -29,6 +29,9 @@ namespace DevExpress.XtraGrid
         {
             Grid.Dock = DockStyle.Fill;
             Grid.AutoGenerateColumns = false;
+            Grid.ReadOnly = true;
+            Grid.AllowUserToAddRows = Grid.AllowUserToDeleteRows = Grid.AllowUserToResizeRows = false;
+            Grid.RowHeadersWidth = 24;
             Grid.BackgroundColor = System.Drawing.SystemColors.Window;
             // Own binding context, so the rows exist before the control sits on a form.
             Grid.BindingContext = new BindingContext();

@@ -101,9 +101,14 @@ namespace Blackbox.BusinessLogic.Darm
             string liste = Ausschluesse.FirstOrDefault(a => a.Text == text).Liste;
             List<DSPatientDarm.FallRow> faelle = text == ConstantsKM.AnzahlPatientenUnterRisiko ? unterRisiko
                 : text == ConstantsKM.MinusPatMitMindEinDerFolgendenEigenschaften ? basis.Except(unterRisiko).ToList()
-                : liste != null ? (List<DSPatientDarm.FallRow>)typeof(KaplanMeierMitFaelle).GetProperty(liste).GetValue(km)
+                : liste != null ? GetListe(km, liste)
                 : basis;
             return NachJahr(faelle, jahr);
+        }
+
+        private static List<DSPatientDarm.FallRow> GetListe(KaplanMeierMitFaelle km, string liste)
+        {
+            return (List<DSPatientDarm.FallRow>)typeof(KaplanMeierMitFaelle).GetProperty(liste).GetValue(km);
         }
 
         public DataTable GetDatatableKMrausfallenAtMatrix(KaplanMeierMitFaelle km, string jahr, string spalte)
@@ -113,7 +118,7 @@ namespace Blackbox.BusinessLogic.Darm
             dt.Columns.Add(ConstantsKM.AnzahlColumnName);
             dt.Columns.Add(ConstantsKM.InProzentColumnName);
             List<string> texte = [$"{ConstantsKM.AnzahlPrimaerfaelle} {jahr}".TrimEnd(), ConstantsKM.MinusPatMitMindEinDerFolgendenEigenschaften,
-                .. Ausschluesse.Where(a => (a.NurFuer == null || a.NurFuer == spalte) && typeof(KaplanMeierMitFaelle).GetProperty(a.Liste).GetValue(km) != null).Select(a => a.Text),
+                .. Ausschluesse.Where(a => (a.NurFuer == null || a.NurFuer == spalte) && GetListe(km, a.Liste) != null).Select(a => a.Text),
                 ConstantsKM.AnzahlPatientenUnterRisiko];
             int anzahlPrimaerfaelle = GetKaplanMeierFaelleZuText(km, texte[0], spalte, jahr).Count;
             texte.ForEach(text =>

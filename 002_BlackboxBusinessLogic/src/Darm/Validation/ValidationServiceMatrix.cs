@@ -25,7 +25,7 @@ namespace Blackbox.BusinessLogic.Darm
         {
             string datum = Utils.FormatDateForXMLExport(fu.DatumFollowUp);
             bool isVerstorben = !Utils.isValueEmpty(fu.Verstorben);
-            bool isNachDiagnose = ValidationsFirst.IsSpaeter(f.DatumErstdiagnosePrimaertumor, fu.DatumFollowUp);
+            bool isVorDiagnose = ValidationsFirst.IsSpaeter(f.DatumErstdiagnosePrimaertumor, fu.DatumFollowUp);
             return
             [
                 (Utils.isValueEmpty(fu.DatumFollowUp), nameof(fu.DatumFollowUp), datum, Messages.UnvollstaendigeUngueltigeFollowUpMeldungMSG),
@@ -36,8 +36,8 @@ namespace Blackbox.BusinessLogic.Darm
                 (!ConstantsDarm.VerstorbenValueList.Contains(fu.Verstorben), nameof(fu.Verstorben), fu.Verstorben, Messages.UnvollstaendigeUngueltigeFollowUpMeldungMSG),
                 (!ConstantsDarm.QuelleFollowUpValueList.Contains(fu.QuelleFollowUp), nameof(fu.QuelleFollowUp), fu.QuelleFollowUp, Messages.UnvollstaendigeUngueltigeFollowUpMeldungMSG),
                 (ValidationsFirst.IsSpaeter(Berechnungen.GetGeburtsdatum(f.PatientRow), fu.DatumFollowUp), nameof(fu.DatumFollowUp), datum, Messages.PlausiDatumFollowUpAndGeburtsDatumMSG),
-                (isNachDiagnose && !isVerstorben, nameof(fu.DatumFollowUp), datum, Messages.PlausiDatumErstdiagnosePrimaertumorAndDatumFollowUpMSG),
-                (isNachDiagnose && isVerstorben, nameof(fu.DatumFollowUp), datum, Messages.PlausiDatumErstdiagnosePrimaertumorUndTodesDatumMSG),
+                (isVorDiagnose && !isVerstorben, nameof(fu.DatumFollowUp), datum, Messages.PlausiDatumErstdiagnosePrimaertumorAndDatumFollowUpMSG),
+                (isVorDiagnose && isVerstorben, nameof(fu.DatumFollowUp), datum, Messages.PlausiDatumErstdiagnosePrimaertumorUndTodesDatumMSG),
             ];
         }
     }

@@ -12,10 +12,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton()
-        {
-        }
-
         public EditorButton(ButtonPredefines kind)
         {
             Kind = kind;
@@ -46,10 +42,6 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         internal bool Clearing { get; private set; }
-
-        public int Count => owner.Items.Count;
-
-        public object this[int index] => owner.Items[index];
 
         public int Add(object item)
         {

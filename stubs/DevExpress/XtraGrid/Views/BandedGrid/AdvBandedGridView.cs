@@ -137,10 +137,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
                 int top = cells[0].Top + level * BandRowHeight;
                 int bottom = band.Children.Count > 0 ? top + BandRowHeight : cells[0].Top + depth * BandRowHeight;
                 var bounds = Rectangle.FromLTRB(cells.Min(r => r.Left), top, cells.Max(r => r.Right), bottom);
-                var panel = Appearance.HeaderPanel;
-                var appearance = new AppearanceObject { BackColor = HeaderColor, ForeColor = panel.ForeColor.IsEmpty ? SystemColors.ControlText : panel.ForeColor, Font = panel.GetFont() };
-                var h = band.AppearanceHeader.TextOptions.HAlignment;
-                appearance.TextOptions.HAlignment = h != HorzAlignment.Default ? h : panel.TextOptions.HAlignment;
+                var appearance = HeaderAppearance(band.AppearanceHeader);
                 appearance.TextOptions.VAlignment = VertAlignment.Center;
                 var info = new HeaderObjectInfoArgs { Bounds = bounds, CaptionRect = Rectangle.Inflate(bounds, -3, -2), Caption = band.Caption, Appearance = appearance, Cache = cache };
                 var args = new BandHeaderCustomDrawEventArgs(cache, band, info, Painter);

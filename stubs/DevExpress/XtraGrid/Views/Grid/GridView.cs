@@ -69,7 +69,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
-        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        // Rows are never grouped in the stand-in, so there are no group rows to draw.
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow { add { } remove { } }
         public event PopupMenuShowingEventHandler PopupMenuShowing;
 
         internal DataGridView Grid => GridControl?.Grid;
@@ -117,7 +118,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public string GetFocusedDisplayText()
         {
-            return GetRowCellDisplayText(FocusedRowHandle, ColumnAt(Grid?.CurrentCell?.ColumnIndex ?? -1));
+            return GetRowCellDisplayText(FocusedRowHandle, ColumnAt(Grid?.CurrentCell?.ColumnIndex ?? 0));
         }
 
         public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
@@ -236,7 +237,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void Bind(DataTable table)
         {
-            if (table != null && (Columns.Count == 0 || autoColumns))
+            var fields = table?.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
+            if (table != null && (Columns.Count == 0 || autoColumns && !Columns.Select(c => c.FieldName).SequenceEqual(fields)))
             {
                 populating = true;
                 Columns.Clear();
@@ -245,10 +247,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 populating = false;
                 autoColumns = true;
             }
+            if (data != null) data.ListChanged -= Data_ListChanged;
             data = table == null ? null : new DataView(table);
             if (data != null)
+            {
+                data.ListChanged += Data_ListChanged;
                 data.Sort = string.Join(", ", SortInfo.Where(s => s.Column != null && table.Columns.Contains(s.Column.FieldName))
                     .Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")));
+            }
             ApplyFind();
             LayoutColumns();
             RefreshRows();
@@ -292,6 +298,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Invalidate();
         }
 
+        // Rows added to or removed from the bound table after binding.
+        void Data_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            var grid = Grid;
+            if (grid == null || initializing || grid.ColumnCount == 0) return;
+            if (grid.RowCount != data.Count) grid.RowCount = data.Count;
+            grid.Invalidate();
+        }
+
         void ApplyFind()
         {
             if (data == null) return;
@@ -314,10 +329,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             string key = OptionsKey();
             if (grid == null || initializing || key == appliedOptions) return;
             appliedOptions = key;
-            grid.ReadOnly = true;
-            grid.AllowUserToAddRows = grid.AllowUserToDeleteRows = grid.AllowUserToResizeRows = false;
             grid.BorderStyle = BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
-            grid.RowHeadersWidth = 24;
             grid.MultiSelect = OptionsSelection.MultiSelect;
             grid.SelectionMode = OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect
                 ? DataGridViewSelectionMode.RowHeaderSelect : DataGridViewSelectionMode.FullRowSelect;
@@ -325,14 +337,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             grid.ColumnHeadersHeight = BandPanelHeight + (ColumnPanelRowHeight > 0 ? ColumnPanelRowHeight : Appearance.HeaderPanel.GetFont().Height + 10);
-            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             foreach (DataGridViewColumn column in grid.Columns)
             {
                 column.SortMode = OptionsCustomization.AllowSort ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.NotSortable;
                 column.Width = Math.Max(column.MinimumWidth, bestFit ? BestWidth(column) : ((GridColumn)column.Tag).Width);
                 column.FillWeight = Math.Min(column.Width, 1000);
             }
-            if (OptionsView.ColumnAutoWidth) grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            FitColumns();
+        }
+
+        // ColumnAutoWidth: the columns share the visible width in proportion to their own widths.
+        void FitColumns()
+        {
+            var grid = Grid;
+            if (grid == null || !OptionsView.ColumnAutoWidth || grid.ColumnCount == 0) return;
+            int width = grid.ClientSize.Width - (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0) - 3
+                - (grid.Controls.OfType<VScrollBar>().Any(s => s.Visible) ? SystemInformation.VerticalScrollBarWidth : 0);
+            float total = grid.Columns.Cast<DataGridViewColumn>().Sum(c => c.FillWeight);
+            foreach (DataGridViewColumn column in grid.Columns)
+                column.Width = Math.Max(column.MinimumWidth, (int)(width * column.FillWeight / total));
         }
 
         int BestWidth(DataGridViewColumn column)
@@ -365,6 +388,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellPainting += Grid_CellPainting;
             grid.Paint += Grid_Paint;
             grid.HandleCreated += (s, e) => ApplyOptions();
+            grid.SizeChanged += (s, e) => FitColumns();
             grid.MouseDoubleClick += (s, e) => DoubleClick?.Invoke(this, ToControl(e));
             grid.MouseMove += (s, e) => MouseMove?.Invoke(this, ToControl(e));
             grid.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
@@ -474,17 +498,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         void PaintColumnHeader(DataGridViewCellPaintingEventArgs e, GridColumn column, GraphicsCache cache)
         {
             var bounds = Rectangle.FromLTRB(e.CellBounds.Left, e.CellBounds.Top + BandPanelHeight, e.CellBounds.Right, e.CellBounds.Bottom);
-            var panel = Appearance.HeaderPanel;
-            var appearance = new AppearanceObject { BackColor = HeaderColor, ForeColor = panel.ForeColor.IsEmpty ? SystemColors.ControlText : panel.ForeColor, Font = panel.GetFont() };
-            appearance.TextOptions.HAlignment = Pick(column.AppearanceHeader.TextOptions.HAlignment, panel.TextOptions.HAlignment);
-            appearance.TextOptions.VAlignment = panel.TextOptions.VAlignment;
-            appearance.TextOptions.WordWrap = panel.TextOptions.WordWrap;
+            var appearance = HeaderAppearance(column.AppearanceHeader);
+            appearance.TextOptions.VAlignment = Appearance.HeaderPanel.TextOptions.VAlignment;
+            appearance.TextOptions.WordWrap = Appearance.HeaderPanel.TextOptions.WordWrap;
             using (var brush = new SolidBrush(HeaderColor)) e.Graphics.FillRectangle(brush, e.CellBounds);
             var info = new HeaderObjectInfoArgs { Bounds = bounds, CaptionRect = Rectangle.Inflate(bounds, -3, -2), Caption = column.ToString(), Appearance = appearance, Cache = cache };
             var args = new ColumnHeaderCustomDrawEventArgs(cache, column, info, Painter);
             CustomDrawColumnHeader?.Invoke(this, args);
             if (!args.Handled) Painter.DrawObject(info);
             e.Handled = true;
+        }
+
+        internal AppearanceObject HeaderAppearance(AppearanceObject own)
+        {
+            var panel = Appearance.HeaderPanel;
+            var appearance = new AppearanceObject { BackColor = HeaderColor, ForeColor = panel.ForeColor.IsEmpty ? SystemColors.ControlText : panel.ForeColor, Font = panel.GetFont() };
+            appearance.TextOptions.HAlignment = Pick(own.TextOptions.HAlignment, panel.TextOptions.HAlignment);
+            return appearance;
         }
 
         void Grid_Paint(object sender, PaintEventArgs e)
