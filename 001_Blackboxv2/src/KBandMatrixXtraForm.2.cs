@@ -9,7 +9,6 @@ using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using Edi_Darm.Entities.UserControlParameters;
 using log4net;
 using System;
 using System.Windows.Forms;

@@ -13,7 +13,6 @@ using Blackbox.BusinessLogic;
 using Blackbox.BusinessLogic.Darm;
 using Blackbox.Entities.Darm;
 using Blackbox_v2.Forms;
-using Blackbox_v2.Utilities;
 using System.Resources;
 using DevExpress.XtraDialogs;
 using DevExpress.XtraGrid.Views.Tile;

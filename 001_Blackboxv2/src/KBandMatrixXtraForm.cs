@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Blackbox.BusinessLogic;
 using Blackbox.BusinessLogic.Darm;
-using Blackbox.BusinessLogic.Darm.StatisticalCalculation;
 using Blackbox.Entities.Darm;
 using Blackbox_v2.Support;
 using DevExpress.Utils;

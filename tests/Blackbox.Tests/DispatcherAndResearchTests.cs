@@ -1,15 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using Blackbox.BusinessLogic;
 using Blackbox.BusinessLogic.Darm;
+using Blackbox.BusinessLogic.Darm.AllInformations;
 using Blackbox.BusinessLogic.Darm.Common;
 using Blackbox.BusinessLogic.Darm.Research;
 using Blackbox.Entities.Darm;
 using Blackbox.Research;
+using Blackbox_v2;
 using ClosedXML.Excel;
 using Xunit;
 
@@ -22,10 +26,113 @@ namespace Blackbox.Tests
     {
         private static readonly string BaseDir = AppDomain.CurrentDomain.BaseDirectory;
         private static readonly string TudokSample = Path.Combine(BaseDir, "data", "tudok_sample.xml");
+        private static readonly string SurveysSample = Path.Combine(BaseDir, "data", "edium_surveys_sample.xml");
+        private const int Kennzahlenjahr = 2024;
 
         private static KMWahrscheinlichkeit KM(int tage, int zensierungOderEreignis, string patID = "P")
         {
             return new KMWahrscheinlichkeit { TageBisZensierungOderErignis = tage, ZenzierungOderEreignis = zensierungOderEreignis, PatID = patID };
+        }
+
+        /// <summary>
+        /// The Darm load-and-compute flow in the order the selection window (BBMainXtraForm) calls it.
+        /// </summary>
+        private static DSPatientDarm RunDarmFlow()
+        {
+            DispatcherAuswahl dispatcher = new DispatcherAuswahl();
+            ZentrumInfo zentrum = dispatcher.getZentrumInfoByRegNr(dispatcher.getZentrumInfoList(Path.Combine(BaseDir, "XMLSchema", "zertifizierte_dz.xml")), "FAD-Z901");
+            List<int> beobachtungsJahre = dispatcher.GetBeobachtungsJahreListBasedOnKennzahlenjahr(Kennzahlenjahr);
+            AllInformationsDTO.GeneralInformation = new GeneralInformation
+            {
+                Kennzahlenjahr = Kennzahlenjahr, StartYearZertgrundlage = beobachtungsJahre.First(), EndYearZertgrundlage = beobachtungsJahre.Last(),
+                EndYearIndivFilter = Kennzahlenjahr, DatumStudienbeginn = zentrum.DatumStudienbeginn, AreEdiumSurveysSuccessfullyLoaded = true
+            };
+            dispatcher.LoadDataFromTudokXml(TudokSample);
+            dispatcher.LoadDataFromEdiumSurveysXml(SurveysSample);
+            DSPatientDarm ds = AllInformationsDTO.DSPatDarm;
+            AuswahlInfo auswahlInfo = new AuswahlInfo { RegNr = zentrum.RegNr, NameZentrum = zentrum.NameZentrum, DatumXMLDatei = dispatcher.GetDatumXML(ds), Kennzahlenjahr = Kennzahlenjahr,
+                BeobachtungsJahreList = beobachtungsJahre, AreEdiumSurveysSuccessfullyLoaded = true };
+
+            dispatcher.MakeFirstValidationsAndBerechnungen(ds, auswahlInfo);
+            AllInformationsDTO.GeneralInformation.StartYearIndivFilter = dispatcher.GetFirstYearForMatrixWithIndivFilter(ds);
+            dispatcher.MakeValidationsDarmKB(ds, auswahlInfo);
+            dispatcher.MakeValidationsDarmMatrix(ds, auswahlInfo);
+            dispatcher.ComputeDefaultToDoListeKB(ds);
+            dispatcher.ComputeDefaultKB(ds, auswahlInfo);
+            dispatcher.ComputeDefaultFallubersichtKB(ds);
+            dispatcher.ComputeDefaultBasisdatenKB(ds);
+            dispatcher.ComputeDefaultToDoListeMatrix(ds);
+            dispatcher.ComputeDefaultMatrix(ds, auswahlInfo);
+            dispatcher.ComputeDefaultFallubersichtMatrix(ds);
+            dispatcher.ComputeTabelleGesamtbetrachtungTudokXML(ds, auswahlInfo);
+            dispatcher.ComputeTabelleGesamtbetrachtungEdiumXML(ds, auswahlInfo);
+            dispatcher.ComputeKennzahlenbogenPlus(ds);
+            return ds;
+        }
+
+        [Fact]
+        public void DarmFlow_ThroughDispatcherAuswahl_FillsEveryView()
+        {
+            DSPatientDarm ds = RunDarmFlow();
+
+            Assert.NotNull(AllInformationsDTO.ToDoListeKBDefault.VerifizierungErrorsKB);
+            Assert.NotNull(AllInformationsDTO.ToDoListeMatrixZertGrundlage.VerifizierungErrorsMatrix);
+            Assert.NotEmpty(ds.DTKennzahlenbogen);
+            Assert.NotEmpty(ds.DTFallubersichtKB);
+            Assert.NotEmpty(ds.DTBasisdatenKB);
+            Assert.Contains(ds.DTMatrix, r => r.MatrixType == "Kolon Matrix Type");
+            Assert.NotEmpty(ds.DTMatrixFilter);
+            Assert.NotEmpty(ds.DTFallubersichtMatrix);
+            Assert.NotEmpty(AllInformationsDTO.KaplanMeierUnserDefault.KaplanMeierValueListDFSAlle);
+            Assert.NotNull(AllInformationsDTO.KBPlusModel);
+            // 100002 (2023) lies outside the indicator year 2024: the Tudok overview counts it as AK.
+            Dictionary<string, string> tudok = ds.DTGesamtbetrachtungTudokXML.ToDictionary(r => r.TextFirstColumnHeader, r => r.Total);
+            Assert.Equal("3", tudok[CommonDarm.zbTudokFalldatensaetze]);
+            Assert.Equal("1", tudok[GesamtbetrachtungService.ZeilenbezeichnungJeFallart[ConstantsDarm.FallAusserhalbKJahrFallart]]);
+            Assert.Equal("3", ds.DTGesamtbetrachtungEdiumXML.First(r => r.TextFirstColumnHeader == CommonDarm.zbTudokFalldatensaetze).Total);
+
+            // The patients tab and the patient record (in the order of the given case numbers).
+            DataTable patienten = new PatientenService().GetPatientsDatatable(ds);
+            Assert.Equal(new[] { "100001", "100002", "100003" }, patienten.Rows.Cast<DataRow>().Select(r => (string)r[ConstantsDarm.FallnummerColumnName]));
+            PatientInfoService patientInfoService = new PatientInfoService();
+            DataTable akte = patientInfoService.GetAllPatientsInformationDatatable(patientInfoService.GetAllPatientsBasedOnFallnummerList(["100003", "100001"]));
+            Assert.Equal(new[] { "100003", "100001" }, akte.Rows.Cast<DataRow>().Select(r => (string)r[ConstantsDarm.FallnummerColumnName]));
+            Assert.Equal(ConstantsDarm.PALLIATIV, akte.Rows[0][ConstantsDarm.GrundgesamtheitColumnName]);
+            Assert.Equal("20.02.2024", akte.Rows[1][ConstantsDarm.PreSurveyDatumColumnName]);
+
+            // The survey participation table as .xlsx, headed by the years of the survey view.
+            string datei = Path.Combine(Path.GetTempPath(), new ExcelServiceDarm().SetDefaultFileName("Teilnahmequote") + ".xlsx");
+            new ExcelServiceDarm().ExportEdiumTeilnahmequote(datei);
+            using (XLWorkbook workbook = new XLWorkbook(datei))
+            {
+                IXLWorksheet sheet = workbook.Worksheet(1);
+                Assert.Equal(CommonDarm.GetAllIndicatorYearsForDropdown()[3].ToString(), sheet.Cell(1, 2).GetString());
+                Assert.Equal(CommonDarm.zbTudokFalldatensaetze, sheet.Cell(2, 1).GetString());
+                Assert.Equal("3", sheet.Cell(2, 8).GetString());
+            }
+            File.Delete(datei);
+        }
+
+        [Fact]
+        public void ResearchDatabase_WrittenByTheResearchExport_IsReadBackIntoItsOwnDataset()
+        {
+            DSPatientDarm ds = RunDarmFlow();
+            string datei = Path.Combine(Path.GetTempPath(), "Datenbank_" + Guid.NewGuid() + ".xml");
+            // XMLServiceDarm.ExportStudyCasesForResearch without its save dialog.
+            new ResearchService().ComputeReseachFields(ds);
+            new XMLServiceDarm().ExportStudyCasesXml(datei, ds, true);
+
+            DSPatientDarm datenbank = new DispatcherAuswahl().FillDarmPatientDatasetWithPatientData(datei);
+
+            Assert.Same(ds, AllInformationsDTO.DSPatDarm);
+            // Only the study patient with a pre-therapeutic survey is exported.
+            DSPatientDarm.FallRow fall = datenbank.Fall.Single();
+            Assert.Equal(100001UL, fall.FallNummer);
+            Assert.Equal("P-1001", fall.PatientRow.PatientID);
+            Assert.Equal(new DateTime(2024, 3, 5), fall.DatumOperativeTumorentfernung);
+            Assert.Equal(ds.Fall.Single(f => f.FallNummer == 100001).GetFollowUpRows().Length, fall.GetFollowUpRows().Length);
+            Assert.NotEmpty(fall.PatientRow.GetSurveysRows());
+            File.Delete(datei);
         }
 
         [Fact]
@@ -46,11 +153,11 @@ namespace Blackbox.Tests
             Assert.Equal("1", gesamt[GesamtbetrachtungService.ZeilenbezeichnungJeFallart[ConstantsDarm.NichtVerwertbareFallart]]);
             Assert.Equal("0", gesamt[GesamtbetrachtungService.ZeilenbezeichnungJeFallart[ConstantsDarm.KeinZentrumsfallFallart]]);
             // Every row splits its cases over the year columns without loss.
-            DataTable tabelle = ds.DTGesamtbetrachtungTudokXML;
+            DSPatientDarm.DTGesamtbetrachtungTudokXMLDataTable tabelle = ds.DTGesamtbetrachtungTudokXML;
             string[] jahresSpalten = tabelle.Columns.Cast<DataColumn>().Skip(1).Take(6).Select(c => c.ColumnName).ToArray();
-            Assert.All(ds.DTGesamtbetrachtungTudokXML, r => Assert.Equal(int.Parse(r.Total), jahresSpalten.Sum(s => int.Parse((string)r[s]))));
+            Assert.All(tabelle, r => Assert.Equal(int.Parse(r.Total), jahresSpalten.Sum(s => int.Parse((string)r[s]))));
 
-            DataTable patienten = service.GetDatatableWithSelectedPatients(ds, zeileW, tabelle.Columns["Total"].ColumnName);
+            DataTable patienten = service.GetDatatableWithSelectedPatients(ds, zeileW, tabelle.TotalColumn.ColumnName);
             Assert.Equal("100002", patienten.Rows.Cast<DataRow>().Single()[ConstantsDarm.FallnummerColumnName]);
         }
 
@@ -111,6 +218,54 @@ namespace Blackbox.Tests
             Assert.False(dispatcher.IsPasswordCorrect("FAD-Z901", "test-kennwort-901"));
             Assert.False(dispatcher.IsPasswordCorrect("FAD-Z999", "Test-Kennwort-901"));
             Assert.False(dispatcher.isPassMasterPass("Test-Kennwort-901"));
+        }
+
+        [Fact]
+        public void ResearchFilter_NarrowsTheDatabase_AndTheExclusionTableFollowsTheCulture()
+        {
+            // As the research windows: their years, the database with the research computations,
+            // then the two filters through the matrix and the Kaplan-Meier case sets.
+            AllInformations.GeneralInformation = new GeneralInformation { Kennzahlenjahr = 2025, StartYearZertgrundlage = 2005, EndYearZertgrundlage = 2026 };
+            DSPatientDarm datenbank = new DispatcherResearch().DoExtraComputationsRegardingPatients(new XMLServiceDarm().LoadDataFromTudokXmlIntoDataset(TudokSample),
+                new XMLServiceDarm().getZentrumInfoList(Path.Combine(BaseDir, "XMLSchema", "zertifizierte_dz.xml")));
+            Assert.All(datenbank.Fall, f => Assert.Equal(ConstantsResearch.NORD + ConstantsResearch.KLEIN, f.Region + f.Zentrumsgroesse));
+            MatrixMitFaelle matrix = new MatrixService().GetMatrixMitFaelle(datenbank.Fall.ToList(), AllInformations.GeneralInformation.Kennzahlenjahr);
+            FilterSelectionResearch alle = new FilterSelectionResearch { jahrVon = 2005, jahrBis = 2026, alterVon = 0, alterBis = 120 };
+            typeof(FilterSelectionResearch).GetProperties().Where(p => p.PropertyType == typeof(bool)).ToList().ForEach(p => p.SetValue(alle, true));
+            FilterSelectionResearch nurRektum = (FilterSelectionResearch)typeof(object).GetMethod("MemberwiseClone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(alle, null);
+            nurRektum.isKolonChecked = false;
+
+            KaplanMeierService kaplanMeierService = new KaplanMeierService();
+            KaplanMeierMitFaelle[] km = new KaplanMeierMitFaelle[2];
+            KaplanMeierUnser[] unser = new KaplanMeierUnser[2];
+            new[] { alle, nurRektum }.Select((fs, i) => (fs, i)).ToList().ForEach(x =>
+            {
+                List<Func<DSPatientDarm.FallRow, bool>> filter = InformationServiceResearch.GetFilterListAtResearch(x.fs);
+                MatrixMitFaelle gefiltert = InformationServiceMatrixDarm.GetMatrixMitFaelleBasedOnFilter(matrix, filter);
+                km[x.i] = InformationServiceKaplanMeier.GetKaplanMeierMitFaelleBasedOnFilter(kaplanMeierService.GetKaplanMeierMitFaelleMitUICC1234AndUICCcannotBeComputedForUnser(gefiltert), filter);
+                unser[x.i] = kaplanMeierService.GetKaplanMeierUnser(gefiltert);
+            });
+            // With every box ticked (the window's default) the palliative 100003 drops out: it has no
+            // operation data, and ticking Ja and Nein still asks for a known code.
+            Assert.Equal(new[] { 2, 1 }, km.Select(InformationServiceResearch.GetTrefferAtFilter));
+
+            DataTable deutsch = new ResearchService().GetDatatableKMrausfallenBasedOnCulture(km[0], unser[0], km[1], unser[1], ConstantsKM.DFS);
+            Assert.Equal(ConstantsResearch.Filter2AnzahlColumnName, deutsch.Columns[3].ColumnName);
+            Assert.Equal(new object[] { ConstantsKM.AnzahlPrimaerfaelle, "2", "1" }, new[] { deutsch.Rows[0][0], deutsch.Rows[0][1], deutsch.Rows[0][3] });
+            Assert.Equal(ConstantsKM.AnzahlPatientenUnterRisiko, deutsch.Rows[deutsch.Rows.Count - 1][0]);
+            CultureInfo kultur = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
+                DataTable englisch = new ResearchService().GetDatatableKMrausfallenBasedOnCulture(km[0], unser[0], km[1], unser[1], ConstantsKM.OAS);
+                Assert.Equal(ConstantsResearch.GrundgesamtheitColumnName_EN, englisch.Columns[0].ColumnName);
+                Assert.Equal(ConstantsKM.AnzahlPrimaerfaelle_EN, englisch.Rows[0][0]);
+                Assert.Contains(englisch.Rows.Cast<DataRow>(), r => (string)r[0] == ConstantsKM.MinusPatOhneFollowUpMeldung_EN);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = kultur;
+            }
         }
     }
 }

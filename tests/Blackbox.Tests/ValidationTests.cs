@@ -14,7 +14,7 @@ namespace Blackbox.Tests
 {
     public class ValidationTests
     {
-        private const string Operativ = "1", Palliativ = "3";
+        internal const string Operativ = "1", Palliativ = "3";
 
         [Fact]
         public void SampleXml_IsValidatedAndClassifiedByItsCaseDates()
@@ -110,7 +110,7 @@ namespace Blackbox.Tests
             Assert.Equal(Messages.EingabeFalldatensatzNichtAbgesclossenMSG, ds.VerifizierungErrors.Single().Kommentar);
         }
 
-        private static void Validiere(DSPatientDarm ds, int kennzahlenjahr = 2023)
+        internal static void Validiere(DSPatientDarm ds, int kennzahlenjahr = 2023)
         {
             new ValidationsFirst().DoFirstValidations(ds, new AuswahlInfo { Kennzahlenjahr = kennzahlenjahr, BeobachtungsJahreList = Enumerable.Range(kennzahlenjahr - 4, 5).ToList() });
             new Berechnungen().SetFalldatumAndUICCStadiumForFaelle(ds);
@@ -122,7 +122,7 @@ namespace Blackbox.Tests
         /// A complete, closed colon case of 2023 (UICC II) of type grundgesamtheit, with the given
         /// "Feld=Wert" changes; the patient was born on 15.06.1950.
         /// </summary>
-        private static DSPatientDarm.FallRow AddFall(DSPatientDarm ds, ulong fallNummer, string grundgesamtheit, params string[] aenderungen)
+        internal static DSPatientDarm.FallRow AddFall(DSPatientDarm ds, ulong fallNummer, string grundgesamtheit, params string[] aenderungen)
         {
             DSPatientDarm.PatientRow patient = ds.Patient.AddPatientRow("P" + fallNummer, 1950, 6, 15, "M", "1", "1",
                 string.Empty, string.Empty, -100, string.Empty, false, -100, string.Empty, -100, string.Empty, DateTime.MinValue, 0);

@@ -235,7 +235,7 @@ namespace Blackbox_v2.Forms
             // "N/A" stands in for a click outside any column.
             var columnFieldName = hitInfo.Column == null ? "N/A" : hitInfo.Column.FieldName;
 
-            List<string> columnNames = AllInformationsDTO.EdiumGesamtbetrachtungClickColumnList;
+            List<string> columnNames = ConstantsDarm.EdiumGesamtbetrachtungClickColumnList;
 
             // These must equal the row header values exactly, including the leading spaces and the
             // typographic quotes. A trimmed or retyped text stops that row from opening the

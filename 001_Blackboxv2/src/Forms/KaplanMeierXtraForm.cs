@@ -226,7 +226,7 @@ namespace Blackbox_v2.Forms
             chartControlKM.Legend.Visible = true;
         }
 
-        private static void AddCustomLabelsToXaxis(Dictionary<int, int> unterRisikoDict, int selectedYear, XYDiagram diagram)
+        internal static void AddCustomLabelsToXaxis(Dictionary<int, int> unterRisikoDict, int selectedYear, XYDiagram diagram)
         {
             KaplanMeierService kaplanMeierService = new KaplanMeierService();
             // nullpunkt

@@ -73,6 +73,18 @@ namespace Blackbox_v2.Support
         }
 
         /// <summary>
+        /// Returns the chosen files, or an empty array when the dialog is cancelled.
+        /// </summary>
+        public string[] OpenXmlFileDialog(bool multiselect)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "Xml Files (.xml)|*.xml";
+            ofd.Multiselect = multiselect;
+
+            return ofd.ShowDialog() == DialogResult.OK ? ofd.FileNames : new string[0];
+        }
+
+        /// <summary>
         /// The file name is optional, so the dialog can open with no name filled in.
         /// </summary>
         public string SavePdfFileDialog(string aFileName = "")

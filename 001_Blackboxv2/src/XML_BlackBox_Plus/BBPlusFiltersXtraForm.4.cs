@@ -142,6 +142,14 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         }
 
         /// <summary>
+        /// Shows or hides the centre size and region rows of both cohorts (BBPlusXtraForm.SetFilterField*Visible).
+        /// </summary>
+        internal void SetZentrumsEigenschaftenVisible(bool isVisible)
+        {
+            panelControl3.Visible = isVisible;
+        }
+
+        /// <summary>
         /// Mesorectum grades are offered only when rectum is the sole site and operative is the
         /// sole therapy.
         /// </summary>

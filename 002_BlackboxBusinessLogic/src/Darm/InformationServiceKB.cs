@@ -28,7 +28,7 @@ namespace Blackbox.BusinessLogic.Darm
 
         public static List<DSPatientDarm.FallRow> GetAllGoodFaelleForKBdieAbgeschlossenSind(DSPatientDarm dsPatientDarm)
         {
-            return GetAllGoodFaelleForKB(dsPatientDarm).Where(f => f.EingabeFalldaten == ConstantsDarm.JA_val_1).ToList();
+            return GetAllGoodFaelleForKB(dsPatientDarm).Where(IsFallAbgeschlossen).ToList();
         }
 
         /// <summary>

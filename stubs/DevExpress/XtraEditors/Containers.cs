@@ -125,8 +125,21 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// Panel1 keeps its width when the control is resized, as in DevExpress.
+    /// </summary>
     public class SplitContainerControl : SplitContainer
     {
+        public SplitContainerControl()
+        {
+            FixedPanel = FixedPanel.Panel1;
+        }
+
+        public int SplitterPosition
+        {
+            get { return SplitterDistance; }
+            set { SplitterDistance = value; }
+        }
     }
 
     public class NavigatorButton

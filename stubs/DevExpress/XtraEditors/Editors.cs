@@ -11,10 +11,34 @@ namespace DevExpress.XtraEditors
     {
         public CheckEdit()
         {
-            Properties.Changed = () => Text = Properties.Caption;
+            Properties.Changed = () =>
+            {
+                Text = Properties.Caption;
+                AutoCheck = Properties.RadioGroupIndex < 0;
+            };
         }
 
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+
+        /// <summary>
+        /// Edits of one container sharing a RadioGroupIndex act as radio buttons: checking one unchecks the
+        /// others before its CheckedChanged is raised, and a click does not uncheck it.
+        /// </summary>
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
+                foreach (Control control in Parent.Controls)
+                    if (control is CheckEdit other && other != this && other.Properties.RadioGroupIndex == Properties.RadioGroupIndex)
+                        other.Checked = false;
+            base.OnCheckedChanged(e);
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (Properties.RadioGroupIndex >= 0)
+                Checked = true;
+            base.OnClick(e);
+        }
     }
 
     public class ToggleSwitch : CheckBox

@@ -79,7 +79,8 @@ namespace DevExpress.XtraVerticalGrid
         public int FocusedRecord
         {
             get { return focusedRecord; }
-            set { focusedRecord = value; RefreshRows(); }
+            // A record index past the last record focuses the last one, as in the suite.
+            set { focusedRecord = Math.Max(0, Math.Min(value, (Table?.Rows.Count ?? 1) - 1)); RefreshRows(); }
         }
 
         public int RowHeaderWidth

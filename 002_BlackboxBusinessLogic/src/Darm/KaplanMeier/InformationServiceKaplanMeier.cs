@@ -14,11 +14,17 @@ namespace Blackbox.BusinessLogic.Darm
         /// </summary>
         public static List<Func<DSPatientDarm.FallRow, bool>> GetFilterListAtMatrix(FilterSelectionMatrix fs)
         {
-            List<Func<DSPatientDarm.FallRow, bool>> filterList =
-            [
-                f => f.FallDatum.Year >= fs.betrachtungsJahrVon && f.FallDatum.Year <= fs.betrachtungsJahrBis,
-                f => f.Age >= fs.alterVon && f.Age <= fs.alterBis,
-            ];
+            List<Func<DSPatientDarm.FallRow, bool>> filterList = GetFilterListOhneJahre(fs);
+            filterList.Add(f => f.FallDatum.Year >= fs.betrachtungsJahrVon && f.FallDatum.Year <= fs.betrachtungsJahrBis);
+            return filterList;
+        }
+
+        /// <summary>
+        /// The age and the groups of boxes, shared by the matrix filter and the KB filter.
+        /// </summary>
+        internal static List<Func<DSPatientDarm.FallRow, bool>> GetFilterListOhneJahre(FilterSelectionBase fs)
+        {
+            List<Func<DSPatientDarm.FallRow, bool>> filterList = [f => f.Age >= fs.alterVon && f.Age <= fs.alterBis];
             AddGruppe(filterList, (fs.isKolonChecked, CommonDarm.isKolon), (fs.isRektumChecked, CommonDarm.isRektum));
             AddGruppe(filterList, (fs.isUICC1checked, CommonDarm.isFallUICC1), (fs.isUICC2checked, CommonDarm.isFallUICC2), (fs.isUICC3checked, CommonDarm.isFallUICC3),
                 (fs.isUICC4checked, CommonDarm.isFallUICC4), (fs.isKeineUICCchecked, CommonDarm.isFallUICCCannotBeComputed));

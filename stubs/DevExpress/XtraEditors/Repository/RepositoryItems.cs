@@ -68,6 +68,13 @@ namespace DevExpress.XtraEditors.Repository
             get { return caption; }
             set { caption = value; OnChanged(); }
         }
+
+        int radioGroupIndex = -1;
+        public int RadioGroupIndex
+        {
+            get { return radioGroupIndex; }
+            set { radioGroupIndex = value; OnChanged(); }
+        }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItem

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using Blackbox.Research;
+
+namespace Blackbox_v2.XML_Database_Creation_Tool
+{
+    public class XMLDatabaseCreationToolXtraForm : XMLToolXtraForm
+    {
+        public XMLDatabaseCreationToolXtraForm()
+            : base("XML Database Creation Tool", "Fasst die gewählten Tudok-XML-Dateien zu einer Datenbank für OncoBox R. zusammen (Ordner \"XML BlackBox Plus\\Data\", anonymisiert wie der Research-Export).", true)
+        {
+        }
+
+        /// <summary>
+        /// Writes the study-cases form (root Tudok_Edium) that DispatcherAuswahl.FillDarmPatientDatasetWithPatientData
+        /// reads: each Patient with its Stammdaten, its cases under Tudok_Info and an empty Edium_Info.
+        /// </summary>
+        public static void DatenbankErstellen(IEnumerable<string> tudokXmlDateien, string zielDatei)
+        {
+            List<XElement> tudokXmls = tudokXmlDateien.Select(d => XDocument.Load(d).Element("Patienten")).ToList();
+            XDocument datenbank = new XDocument(new XElement("Tudok_Edium", new XAttribute("version", "1.0"),
+                new XElement("Tudok_InfoXML", tudokXmls.First().Element("InfoXML").Elements()),
+                new XElement("Patients", tudokXmls.SelectMany(x => x.Elements("Patient")).Select(p => new XElement("Patient",
+                    p.Element("Stammdaten"),
+                    new XElement("Tudok_Info", p.Elements("Fall")),
+                    new XElement("Edium_Info"))))));
+            XMLAnonymisierungsToolXtraForm.XMLAnonymisieren(datenbank).Save(zielDatei);
+        }
+
+        protected override string GetZielDatei(string[] quellDateien)
+        {
+            return new DispatcherResearch().setDatenbankPath("Datenbank.xml");
+        }
+
+        protected override void Ausfuehren(string[] quellDateien, string zielDatei)
+        {
+            DatenbankErstellen(quellDateien, zielDatei);
+        }
+    }
+}
