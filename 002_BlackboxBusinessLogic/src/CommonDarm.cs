@@ -40,10 +40,11 @@ namespace Blackbox.BusinessLogic
         #endregion
 
         #region Fallart, Lokalisation, Therapie
-        public static bool isOperativ(DSPatientDarm.FallRow f) { return f.Fallart == ConstantsDarm.OperativeFallart; }
-        public static bool isEndoskopisch(DSPatientDarm.FallRow f) { return f.Fallart == ConstantsDarm.EndoskopischeFallart; }
-        public static bool isPalliativ(DSPatientDarm.FallRow f) { return f.Fallart == ConstantsDarm.PalliativeFallart; }
-        public static bool isKurativ(DSPatientDarm.FallRow f) { return f.Fallart == ConstantsDarm.KurativeFallart; }
+        // The method is read from Grundgesamtheiten, not Fallart: research databases are never validated.
+        public static bool isOperativ(DSPatientDarm.FallRow f) { return f.Grundgesamtheiten == ConstantsDarm.OperativeFaelleCode_val_1; }
+        public static bool isEndoskopisch(DSPatientDarm.FallRow f) { return f.Grundgesamtheiten == ConstantsDarm.EndoskopischeFaelleCode_val_2; }
+        public static bool isPalliativ(DSPatientDarm.FallRow f) { return f.Grundgesamtheiten == ConstantsDarm.PalliativeFaelleCode_val_3; }
+        public static bool isKurativ(DSPatientDarm.FallRow f) { return f.Grundgesamtheiten == ConstantsDarm.KurativeFaelleCode_val_4; }
         public static bool isKolon(DSPatientDarm.FallRow f) { return f.KolonRektum == ConstantsDarm.Kolon_K; }
         public static bool isRektum(DSPatientDarm.FallRow f) { return f.KolonRektum == ConstantsDarm.Rektum_R; }
 

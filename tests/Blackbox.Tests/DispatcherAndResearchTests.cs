@@ -230,26 +230,27 @@ namespace Blackbox.Tests
                 new XMLServiceDarm().getZentrumInfoList(Path.Combine(BaseDir, "XMLSchema", "zertifizierte_dz.xml")));
             Assert.All(datenbank.Fall, f => Assert.Equal(ConstantsResearch.NORD + ConstantsResearch.KLEIN, f.Region + f.Zentrumsgroesse));
             MatrixMitFaelle matrix = new MatrixService().GetMatrixMitFaelle(datenbank.Fall.ToList(), AllInformations.GeneralInformation.Kennzahlenjahr);
-            FilterSelectionResearch alle = new FilterSelectionResearch { jahrVon = 2005, jahrBis = 2026, alterVon = 0, alterBis = 120 };
-            typeof(FilterSelectionResearch).GetProperties().Where(p => p.PropertyType == typeof(bool)).ToList().ForEach(p => p.SetValue(alle, true));
-            FilterSelectionResearch nurRektum = (FilterSelectionResearch)typeof(object).GetMethod("MemberwiseClone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(alle, null);
-            nurRektum.isKolonChecked = false;
-
             KaplanMeierService kaplanMeierService = new KaplanMeierService();
-            KaplanMeierMitFaelle[] km = new KaplanMeierMitFaelle[2];
-            KaplanMeierUnser[] unser = new KaplanMeierUnser[2];
-            new[] { alle, nurRektum }.Select((fs, i) => (fs, i)).ToList().ForEach(x =>
+            (KaplanMeierMitFaelle km, KaplanMeierUnser unser) Filtere(bool isKolonChecked)
             {
-                List<Func<DSPatientDarm.FallRow, bool>> filter = InformationServiceResearch.GetFilterListAtResearch(x.fs);
+                // The window's default selection: every box ticked.
+                FilterSelectionResearch fs = new FilterSelectionResearch { jahrVon = 2005, jahrBis = 2026, alterVon = 0, alterBis = 120 };
+                typeof(FilterSelectionResearch).GetProperties().Where(p => p.PropertyType == typeof(bool)).ToList().ForEach(p => p.SetValue(fs, true));
+                fs.isKolonChecked = isKolonChecked;
+                List<Func<DSPatientDarm.FallRow, bool>> filter = InformationServiceResearch.GetFilterListAtResearch(fs);
                 MatrixMitFaelle gefiltert = InformationServiceMatrixDarm.GetMatrixMitFaelleBasedOnFilter(matrix, filter);
-                km[x.i] = InformationServiceKaplanMeier.GetKaplanMeierMitFaelleBasedOnFilter(kaplanMeierService.GetKaplanMeierMitFaelleMitUICC1234AndUICCcannotBeComputedForUnser(gefiltert), filter);
-                unser[x.i] = kaplanMeierService.GetKaplanMeierUnser(gefiltert);
-            });
-            // With every box ticked (the window's default) the palliative 100003 drops out: it has no
-            // operation data, and ticking Ja and Nein still asks for a known code.
-            Assert.Equal(new[] { 2, 1 }, km.Select(InformationServiceResearch.GetTrefferAtFilter));
+                return (InformationServiceKaplanMeier.GetKaplanMeierMitFaelleBasedOnFilter(kaplanMeierService.GetKaplanMeierMitFaelleMitUICC1234AndUICCcannotBeComputedForUnser(gefiltert), filter),
+                    kaplanMeierService.GetKaplanMeierUnser(gefiltert));
+            }
+            var alle = Filtere(true);
+            var nurRektum = Filtere(false);
 
-            DataTable deutsch = new ResearchService().GetDatatableKMrausfallenBasedOnCulture(km[0], unser[0], km[1], unser[1], ConstantsKM.DFS);
+            // With every box ticked the palliative 100003 drops out: it has no operation data, and
+            // ticking Ja and Nein still asks for a known code.
+            Assert.Equal(2, InformationServiceResearch.GetTrefferAtFilter(alle.km));
+            Assert.Equal(1, InformationServiceResearch.GetTrefferAtFilter(nurRektum.km));
+
+            DataTable deutsch = new ResearchService().GetDatatableKMrausfallenBasedOnCulture(alle.km, alle.unser, nurRektum.km, nurRektum.unser, ConstantsKM.DFS);
             Assert.Equal(ConstantsResearch.Filter2AnzahlColumnName, deutsch.Columns[3].ColumnName);
             Assert.Equal(new object[] { ConstantsKM.AnzahlPrimaerfaelle, "2", "1" }, new[] { deutsch.Rows[0][0], deutsch.Rows[0][1], deutsch.Rows[0][3] });
             Assert.Equal(ConstantsKM.AnzahlPatientenUnterRisiko, deutsch.Rows[deutsch.Rows.Count - 1][0]);
@@ -257,7 +258,7 @@ namespace Blackbox.Tests
             try
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
-                DataTable englisch = new ResearchService().GetDatatableKMrausfallenBasedOnCulture(km[0], unser[0], km[1], unser[1], ConstantsKM.OAS);
+                DataTable englisch = new ResearchService().GetDatatableKMrausfallenBasedOnCulture(alle.km, alle.unser, nurRektum.km, nurRektum.unser, ConstantsKM.OAS);
                 Assert.Equal(ConstantsResearch.GrundgesamtheitColumnName_EN, englisch.Columns[0].ColumnName);
                 Assert.Equal(ConstantsKM.AnzahlPrimaerfaelle_EN, englisch.Rows[0][0]);
                 Assert.Contains(englisch.Rows.Cast<DataRow>(), r => (string)r[0] == ConstantsKM.MinusPatOhneFollowUpMeldung_EN);

@@ -110,12 +110,46 @@ namespace Blackbox.Tests
             Assert.Equal(Messages.EingabeFalldatensatzNichtAbgesclossenMSG, ds.VerifizierungErrors.Single().Kommentar);
         }
 
+        [Fact]
+        public void KBAndMatrixErrorLists_HoldOnlyTheirOwnFindings()
+        {
+            DSPatientDarm ds = new DSPatientDarm();
+            AddFall(ds, 1, Operativ, "Grading=G7");
+            ds.FollowUp.AddFollowUpRow(AddFall(ds, 2, Operativ), new DateTime(2024, 1, 10), "0", "0", "0", "0", "", "8");
+            AddFall(ds, 3, Operativ, "praeT=TX", "pT=TX");
+            AddFall(ds, 4, Operativ, "EingabeFalldaten=0", "Grading=G7");
+            Validiere(ds);
+
+            Func<DSPatientDarm.VerifizierungErrorsDataTable, IEnumerable<string>> befunde = t => t.Select(e => e.Fallnummer + " " + e.Kommentar);
+            ToDoListeKBService kb = new ToDoListeKBService();
+            Assert.Equal(new[] { "1 " + Messages.UngueltigeAuspraegungMSG, "4 " + Messages.EingabeFalldatensatzNichtAbgesclossenMSG, "4 " + Messages.UngueltigeAuspraegungMSG },
+                befunde(kb.GetToDoListeKBDefault(ds).VerifizierungErrorsKB).OrderBy(b => b));
+            Assert.Equal(new[] { "1 " + Messages.UngueltigeAuspraegungMSG }, befunde(kb.GetToDoListeKBZertGrundlage(ds).VerifizierungErrorsKB));
+            Assert.Equal(new[] { "2 " + Messages.UnvollstaendigeUngueltigeFollowUpMeldungMSG, "3 " + Messages.UICCKannNichtBerechnetWerdenMSG, "4 " + Messages.EingabeFalldatensatzNichtAbgesclossenMSG },
+                befunde(new ToDoListeMatrixService().GetToDoListeMatrixDefault(ds).VerifizierungErrorsMatrix).OrderBy(b => b));
+        }
+
+        [Fact]
+        public void DispatcherMain_CountsTheGoodClosedCasesOfKB_AndTheGoodCasesWithAStageOfTheMatrix()
+        {
+            DSPatientDarm ds = new DSPatientDarm();
+            AddFall(ds, 1, Operativ);
+            AddFall(ds, 2, Operativ, "EingabeFalldaten=0");
+            AddFall(ds, 3, Operativ, "Grading=G7");
+            AddFall(ds, 4, Operativ, "praeT=TX", "pT=TX");
+            Validiere(ds);
+
+            DispatcherMain dispatcherMain = new DispatcherMain();
+            Assert.Equal(new[] { 2, 3 }, new[] { dispatcherMain.GetAnzahlFaelleKB(ds), dispatcherMain.GetAnzahlFaelleMatrix(ds) });
+        }
+
         internal static void Validiere(DSPatientDarm ds, int kennzahlenjahr = 2023)
         {
-            new ValidationsFirst().DoFirstValidations(ds, new AuswahlInfo { Kennzahlenjahr = kennzahlenjahr, BeobachtungsJahreList = Enumerable.Range(kennzahlenjahr - 4, 5).ToList() });
-            new Berechnungen().SetFalldatumAndUICCStadiumForFaelle(ds);
-            new ValidationServiceKB().DoVerifKB(ds);
-            new ValidationServiceMatrix().DoVerifMatix(ds);
+            DispatcherAuswahl dispatcherAuswahl = new DispatcherAuswahl();
+            AuswahlInfo aInfo = new AuswahlInfo { Kennzahlenjahr = kennzahlenjahr, BeobachtungsJahreList = dispatcherAuswahl.GetBeobachtungsJahreListBasedOnKennzahlenjahr(kennzahlenjahr) };
+            dispatcherAuswahl.MakeFirstValidationsAndBerechnungen(ds, aInfo);
+            dispatcherAuswahl.MakeValidationsDarmKB(ds, aInfo);
+            dispatcherAuswahl.MakeValidationsDarmMatrix(ds, aInfo);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors.Repository;
 using Blackbox.Research;
 using Blackbox.BusinessLogic.Darm;
+using Blackbox.BusinessLogic.Darm.AllInformations;
 using Blackbox.BusinessLogic;
 using System.Globalization;
 using System.Configuration;

@@ -7,20 +7,15 @@ using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Windows.Forms;
 
-using Blackbox.Entities.Patient;
 using Blackbox.BusinessLogic;
 using Blackbox.BusinessLogic.Darm;
-using Blackbox.BusinessLogic.Darm.CategoryClasses;
-using Blackbox.BusinessLogic.BBPlus;
+using Blackbox.BusinessLogic.Darm.AllInformations;
 using Blackbox.Entities.Darm;
-using Blackbox.BusinessLogic.Darm.CategoryClasses.XMLPathsSeerDatabase;
 
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraGrid.Columns;
-using Blackbox.Entities.Darm.DSSeerDatabaseTableAdapters;
-using Blackbox.BusinessLogic.BBPlus.StructEnumInterface;
 
 using Blackbox.Research;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Blackbox_v2.BBUtil;
 using Blackbox.BusinessLogic;
 using Blackbox.BusinessLogic.Darm.AllInformations;
 using Blackbox.BusinessLogic.Darm;

@@ -10,9 +10,6 @@ namespace Blackbox_v2.XML_BlackBox_Plus
     using DevExpress.XtraCharts;
     using DevExpress.XtraEditors;
 
-    using Blackbox.Diagrams;
-    using Blackbox.Entities.BlackboxPlus;
-    using Blackbox.PatientStudyStuff;
 
     public partial class BBPlusFiltersXtraForm : XtraForm
     {

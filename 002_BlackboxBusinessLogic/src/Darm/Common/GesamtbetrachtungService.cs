@@ -44,7 +44,7 @@ namespace Blackbox.BusinessLogic.Darm.Common
             return dt;
         }
 
-        private void FillZeile(DSPatientDarm dSPatientDarm, string zeilenbezeichnung)
+        private static void FillZeile(DSPatientDarm dSPatientDarm, string zeilenbezeichnung)
         {
             List<DSPatientDarm.FallRow> faelle = GetFaelle(dSPatientDarm, zeilenbezeichnung);
             DSPatientDarm.DTGesamtbetrachtungEdiumXMLRow row = dSPatientDarm.DTGesamtbetrachtungTudokXML.NewDTGesamtbetrachtungEdiumXMLRow();

@@ -20,6 +20,9 @@ namespace Blackbox.BusinessLogic.Darm
         {
             dsPatientDarm.Fall.ForEach(f =>
             {
+                // a case that met no first validation (research database) gets its type from the Grundgesamtheit
+                if (Utils.isValueEmpty(f.Fallart) && ValidationsFirst.FallartByGrundgesamtheit.ContainsKey(f.Grundgesamtheiten))
+                    f.Fallart = ValidationsFirst.FallartByGrundgesamtheit[f.Grundgesamtheiten];
                 f.FallDatum = GetFallDatum(f);
                 f.UICCStadiumBerechnet = GetUICCStadium(f);
                 f.Age = GetAge(f);

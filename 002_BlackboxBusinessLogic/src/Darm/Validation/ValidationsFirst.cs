@@ -12,7 +12,7 @@ namespace Blackbox.BusinessLogic.Darm
     /// </summary>
     public class ValidationsFirst
     {
-        private static readonly Dictionary<string, string> FallartByGrundgesamtheit = new Dictionary<string, string>()
+        internal static readonly Dictionary<string, string> FallartByGrundgesamtheit = new Dictionary<string, string>()
         {
             { ConstantsDarm.OperativeFaelleCode_val_1, ConstantsDarm.OperativeFallart },
             { ConstantsDarm.EndoskopischeFaelleCode_val_2, ConstantsDarm.EndoskopischeFallart },
