@@ -11,8 +11,8 @@ namespace Blackbox.Research
 {
     public class DispatcherResearch
     {
-        private string _xmlUsers = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), ("XML BlackBox Plus\\Users\\Users.xml"));
-        private string _DatabaseDirectory = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "XML BlackBox Plus\\Data\\");
+        private string _xmlUsers = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), ("XML BlackBox Plus/Users/Users.xml"));
+        private string _DatabaseDirectory = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "XML BlackBox Plus/Data/");
 
         public bool IsPasswordCorrect(string selectedRegNr, string enteredPass)
         {

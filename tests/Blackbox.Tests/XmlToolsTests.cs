@@ -65,7 +65,7 @@ namespace Blackbox.Tests
             string datenbank = TempXml("datenbank");
 
             XMLDatabaseCreationToolXtraForm.DatenbankErstellen(new[] { TudokSample, zweitesZentrum }, datenbank);
-            new Blackbox.BusinessLogic.Darm.XMLServiceDarm().LoadDataFromStudyCasesXmlIntoDataset(datenbank); DSPatientDarm ds = Blackbox.BusinessLogic.Darm.AllInformationsDTO.DSPatDarm;
+            DSPatientDarm ds = new DispatcherAuswahl().FillDarmPatientDatasetWithPatientData(datenbank);
 
             Assert.Equal(4, ds.Patient.Count);
             Assert.Equal(new ulong[] { 100001, 100002, 100003, 200001, 200002, 200003 }, ds.Fall.Select(f => f.FallNummer).OrderBy(n => n));

@@ -22,7 +22,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         /// Resolved from the assembly's folder, not the working directory, so it works whatever the
         /// start directory.
         /// </summary>
-        string _xmlZertifizierteDz = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "XMLSchema\\zertifizierte_dz.xml");
+        string _xmlZertifizierteDz = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "XMLSchema/zertifizierte_dz.xml");
 
         DispatcherAuswahl _DispatcherAuswahl = new DispatcherAuswahl();
         DispatcherResearch _DispatcherResearch = new DispatcherResearch();

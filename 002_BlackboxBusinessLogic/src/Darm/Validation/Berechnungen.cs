@@ -20,9 +20,6 @@ namespace Blackbox.BusinessLogic.Darm
         {
             dsPatientDarm.Fall.ForEach(f =>
             {
-                // a case that met no first validation (research database) gets its type from the Grundgesamtheit
-                if (Utils.isValueEmpty(f.Fallart) && ValidationsFirst.FallartByGrundgesamtheit.ContainsKey(f.Grundgesamtheiten))
-                    f.Fallart = ValidationsFirst.FallartByGrundgesamtheit[f.Grundgesamtheiten];
                 f.FallDatum = GetFallDatum(f);
                 f.UICCStadiumBerechnet = GetUICCStadium(f);
                 f.Age = GetAge(f);
@@ -35,9 +32,9 @@ namespace Blackbox.BusinessLogic.Darm
         /// </summary>
         public static DateTime GetFallDatum(DSPatientDarm.FallRow f)
         {
-            if (f.Grundgesamtheiten == ConstantsDarm.OperativeFaelleCode_val_1)
+            if (CommonDarm.isOperativ(f))
                 return f.DatumOperativeTumorentfernung;
-            if (f.Grundgesamtheiten == ConstantsDarm.EndoskopischeFaelleCode_val_2)
+            if (CommonDarm.isEndoskopisch(f))
                 return f.DatumTherapeutischeKoloskopie;
             return f.DatumErstdiagnosePrimaertumor;
         }

@@ -8,7 +8,7 @@ namespace Blackbox.BusinessLogic.Darm
 {
     /// <summary>
     /// Checks of the indicator sheet (KB) on the cases the first validation left in: allowed values,
-    /// formats, mandatory entries per case type (Grundgesamtheit) and plausibility. A case with a
+    /// formats, mandatory entries per case type (Grundgesamtheiten) and plausibility. A case with a
     /// finding is IsFallBadForKB.
     /// </summary>
     public class ValidationServiceKB
@@ -120,9 +120,7 @@ namespace Blackbox.BusinessLogic.Darm
         /// </summary>
         private static List<(bool, string, string, string)> GetPflichtBefunde(DSPatientDarm.FallRow f)
         {
-            string g = f.Grundgesamtheiten;
-            bool o = g == ConstantsDarm.OperativeFaelleCode_val_1, e = g == ConstantsDarm.EndoskopischeFaelleCode_val_2;
-            bool p = g == ConstantsDarm.PalliativeFaelleCode_val_3, k = g == ConstantsDarm.KurativeFaelleCode_val_4;
+            bool o = CommonDarm.isOperativ(f), e = CommonDarm.isEndoskopisch(f), p = CommonDarm.isPalliativ(f), k = CommonDarm.isKurativ(f);
             Func<string, bool> leer = Utils.isValueEmpty;
             DateTime op = f.DatumOperativeTumorentfernung;
             string opDatum = Utils.FormatDateForXMLExport(op), ops = f.OPSCodesChirurgischePrimaertherapie, lm = f.LebermetastasenVorhanden;
@@ -207,9 +205,8 @@ namespace Blackbox.BusinessLogic.Darm
         /// </summary>
         private static List<(bool, string, string, string)> GetPlausiBefunde(DSPatientDarm.FallRow f)
         {
-            string g = f.Grundgesamtheiten;
-            bool o = g == ConstantsDarm.OperativeFaelleCode_val_1, e = g == ConstantsDarm.EndoskopischeFaelleCode_val_2, k = g == ConstantsDarm.KurativeFaelleCode_val_4;
-            bool isKolon = f.KolonRektum == ConstantsDarm.Kolon_K, isRektum = f.KolonRektum == ConstantsDarm.Rektum_R, isNeoadjuvant = CommonDarm.IsNeoadjuvant(f);
+            bool o = CommonDarm.isOperativ(f), e = CommonDarm.isEndoskopisch(f), k = CommonDarm.isKurativ(f);
+            bool isKolon = CommonDarm.isKolon(f), isRektum = CommonDarm.isRektum(f), isNeoadjuvant = CommonDarm.IsNeoadjuvant(f);
             bool ab2013 = f.DatumErstdiagnosePrimaertumor >= ConstantsDarm.threshholdDate;
             Func<string, bool> leer = Utils.isValueEmpty;
             Func<DateTime, string> d = Utils.FormatDateForXMLExport;

@@ -12,7 +12,7 @@ namespace Blackbox.BusinessLogic.Darm
     /// </summary>
     public class ValidationsFirst
     {
-        internal static readonly Dictionary<string, string> FallartByGrundgesamtheit = new Dictionary<string, string>()
+        private static readonly Dictionary<string, string> FallartByGrundgesamtheit = new Dictionary<string, string>()
         {
             { ConstantsDarm.OperativeFaelleCode_val_1, ConstantsDarm.OperativeFallart },
             { ConstantsDarm.EndoskopischeFaelleCode_val_2, ConstantsDarm.EndoskopischeFallart },
@@ -41,8 +41,8 @@ namespace Blackbox.BusinessLogic.Darm
                     new Befund((f.Tumorauspraegung == ConstantsDarm.Primaertumor_val_1 && g == ConstantsDarm.KeinePrimaerFaelleCode_val_5)
                         || (f.Tumorauspraegung == ConstantsDarm.Wiedererkrankung_val_2 && FallartByGrundgesamtheit.ContainsKey(g)), nameof(f.Tumorauspraegung), f.Tumorauspraegung + " / " + g, Messages.WiederspruchPrimaerfallWiedererkrankungMSG),
                     new Befund(!ConstantsDarm.KolonRektumValueList.Contains(f.KolonRektum), nameof(f.KolonRektum), f.KolonRektum, Messages.KolonRektumFehltMSG),
-                    new Befund(g == ConstantsDarm.OperativeFaelleCode_val_1 && Utils.isValueEmpty(f.DatumOperativeTumorentfernung), nameof(f.DatumOperativeTumorentfernung), string.Empty, Messages.OPDatumFehltBeimPrimaerfallMSG),
-                    new Befund(g == ConstantsDarm.EndoskopischeFaelleCode_val_2 && Utils.isValueEmpty(f.DatumTherapeutischeKoloskopie), nameof(f.DatumTherapeutischeKoloskopie), string.Empty, Messages.DatumEndoskopischeTumorabtragungFehltMSG),
+                    new Befund(CommonDarm.isOperativ(f) && Utils.isValueEmpty(f.DatumOperativeTumorentfernung), nameof(f.DatumOperativeTumorentfernung), string.Empty, Messages.OPDatumFehltBeimPrimaerfallMSG),
+                    new Befund(CommonDarm.isEndoskopisch(f) && Utils.isValueEmpty(f.DatumTherapeutischeKoloskopie), nameof(f.DatumTherapeutischeKoloskopie), string.Empty, Messages.DatumEndoskopischeTumorabtragungFehltMSG),
                 };
 
                 int jahr = Berechnungen.GetFallDatum(f).Year;

@@ -1,0 +1,289 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Blackbox.BusinessLogic;
+using Blackbox.BusinessLogic.Darm;
+using Blackbox.Entities.Darm;
+using Blackbox_v2;
+using Blackbox_v2.Forms;
+using Blackbox_v2.Forms.ModalForms;
+using Blackbox_v2.Support;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Blackbox.Tests
+{
+    /// <summary>
+    /// The Darm windows on the sample XML, driven through their own handlers (under xvfb-run). A
+    /// handler that opens a modal dialog is run with MitDialog, which handles and closes the dialog.
+    /// </summary>
+    public class DarmWindowsTests
+    {
+        private static readonly string TudokSample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "tudok_sample.xml");
+        private const int Kennzahlenjahr = 2024;
+
+        /// <summary>
+        /// Loads and computes the sample with the DispatcherAuswahl steps in the order of the selection window.
+        /// </summary>
+        private static DSPatientDarm BerechneBeispiel()
+        {
+            DispatcherAuswahl dispatcher = new DispatcherAuswahl();
+            List<int> beobachtungsJahre = dispatcher.GetBeobachtungsJahreListBasedOnKennzahlenjahr(Kennzahlenjahr);
+            AuswahlInfo auswahlInfo = new AuswahlInfo { Kennzahlenjahr = Kennzahlenjahr, BeobachtungsJahreList = beobachtungsJahre };
+            AllInformationsDTO.GeneralInformation = new GeneralInformation
+            {
+                Kennzahlenjahr = Kennzahlenjahr,
+                StartYearZertgrundlage = beobachtungsJahre.First(),
+                EndYearZertgrundlage = Kennzahlenjahr,
+                StartYearIndivFilter = beobachtungsJahre.First(),
+                EndYearIndivFilter = Kennzahlenjahr,
+            };
+            dispatcher.LoadDataFromTudokXml(TudokSample);
+            DSPatientDarm ds = AllInformationsDTO.DSPatDarm;
+            dispatcher.MakeFirstValidationsAndBerechnungen(ds, auswahlInfo);
+            dispatcher.MakeValidationsDarmKB(ds, auswahlInfo);
+            dispatcher.MakeValidationsDarmMatrix(ds, auswahlInfo);
+            dispatcher.ComputeDefaultToDoListeKB(ds);
+            dispatcher.ComputeDefaultKB(ds, auswahlInfo);
+            dispatcher.ComputeDefaultToDoListeMatrix(ds);
+            dispatcher.ComputeDefaultMatrix(ds, auswahlInfo);
+            return ds;
+        }
+
+        /// <summary>
+        /// Runs the handler; the first window it opens is given to imDialog, on the dialog's own
+        /// message loop, and closed afterwards. A failed assertion there is rethrown here.
+        /// </summary>
+        private static void MitDialog(Action handler, Action<Form> imDialog)
+        {
+            List<Form> offen = Application.OpenForms.Cast<Form>().ToList();
+            Exception fehler = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !offen.Contains(f) && f.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    try { imDialog(dialog); }
+                    catch (Exception ex) { fehler = ex; }
+                    if (dialog.Visible) dialog.Close();
+                };
+                timer.Start();
+                handler();
+            }
+            if (fehler != null) throw fehler;
+        }
+
+        private static IEnumerable<Control> Alle(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alle(c)));
+        }
+
+        private static T Finde<T>(Control control, string name = null) where T : Control
+        {
+            return Alle(control).OfType<T>().First(c => name == null || c.Name == name);
+        }
+
+        private static GridView View(Control control, string name = null)
+        {
+            return (GridView)Finde<GridControl>(control, name).MainView;
+        }
+
+        private static List<string> Spalte(GridView view, string fieldName)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellDisplayText(r, fieldName)).ToList();
+        }
+
+        private static void Rufe(object form, string handler, params object[] args)
+        {
+            MethodInfo methode = null;
+            for (Type typ = form.GetType(); methode == null; typ = typ.BaseType)
+                methode = typ.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+            methode.Invoke(form, args);
+        }
+
+        /// <summary>
+        /// Focuses the cell as a click does and gives the double-click on its middle.
+        /// </summary>
+        private static MouseEventArgs DoppelklickAufZelle(GridControl gridControl, int rowHandle, string fieldName)
+        {
+            DataGridView grid = gridControl.Controls.OfType<DataGridView>().Single();
+            int spalte = grid.Columns.Cast<DataGridViewColumn>().Single(c => ((GridColumn)c.Tag).FieldName == fieldName).Index;
+            grid.FirstDisplayedScrollingRowIndex = rowHandle;
+            grid.CurrentCell = grid.Rows[rowHandle].Cells[spalte];
+            Rectangle zelle = grid.GetCellDisplayRectangle(spalte, rowHandle, false);
+            return new MouseEventArgs(MouseButtons.Left, 2, grid.Left + zelle.X + zelle.Width / 2, grid.Top + zelle.Y + zelle.Height / 2, 0);
+        }
+
+        [Fact]
+        public void MatrixEQ_ShowsKolonAndRektumRows_AndADoubleClickOnACountListsItsCases()
+        {
+            DSPatientDarm ds = BerechneBeispiel();
+            using (MatrixEQXtraForm form = new MatrixEQXtraForm(ds, false))
+            {
+                form.Show();
+                GridView kolon = View(form, "gridControlMatrixDarmKolon");
+                GridView rektum = View(form, "gridControlMatrixDarmRektum");
+                int zeile2024 = Spalte(kolon, "JahrDerErstdiagnose").IndexOf("2024");
+                Assert.Equal("1", kolon.GetRowCellDisplayText(zeile2024, "AnzahlPrimaerpatienten"));
+                Assert.Equal("1", rektum.GetRowCellDisplayText(Spalte(rektum, "JahrDerErstdiagnose").IndexOf("2023"), "AnzahlPrimaerpatienten"));
+
+                MouseEventArgs doppelklick = DoppelklickAufZelle(Finde<GridControl>(form, "gridControlMatrixDarmKolon"), zeile2024, "AnzahlPrimaerpatienten");
+                List<string> faelle = null;
+                MitDialog(() => Rufe(form, "advBandedGridViewMatrixDarmKolon_DoubleClick", kolon, doppelklick),
+                    dialog => faelle = Spalte(View(dialog), ConstantsDarm.FallnummerColumnName));
+                Assert.Equal(new[] { "100001" }, faelle);
+            }
+        }
+
+        [Fact]
+        public void KaplanMeier_PdfExportOfTheCurve_WritesAPdfFile()
+        {
+            BerechneBeispiel();
+            string pdf = Path.Combine(Path.GetTempPath(), "KaplanMeier_" + Guid.NewGuid().ToString("N") + ".pdf");
+            using (KaplanMeierXtraForm form = new KaplanMeierXtraForm(AllInformationsDTO.MatrixMitFaelleZertGrundlageRektum, "2023", ConstantsKM.DFS))
+            {
+                form.Show();
+                MitDialog(() =>
+                {
+                    // The export opens the written PDF with the file's viewer; there is none here.
+                    try { Rufe(form, "btnExportDFSunserToPDF_Click", form, EventArgs.Empty); }
+                    catch (TargetInvocationException) { }
+                },
+                dialog =>
+                {
+                    Alle(dialog).OfType<ComboBox>().First(c => c.Text.StartsWith("Kaplan-Meier DFS 2023")).Text = pdf;
+                    ((Button)dialog.AcceptButton).PerformClick();
+                });
+            }
+            Assert.Equal("%PDF", new string(File.ReadAllText(pdf).Take(4).ToArray()));
+            File.Delete(pdf);
+        }
+
+        [Fact]
+        public void KBFehlerliste_ShowsTheKBFindings_AndADoubleClickOnACaseOpensItsRecord()
+        {
+            DSPatientDarm ds = BerechneBeispiel();
+            AllInformationsDTO.FilterSelectionKB = new FilterSelectionKB { isIndivFilterChecked = false };
+            using (KBFehlerlisteXtraForm form = new KBFehlerlisteXtraForm(ds))
+            {
+                form.Show();
+                GridView view = View(form);
+                DSPatientDarm.VerifizierungErrorsDataTable befunde = AllInformationsDTO.ToDoListeKBZertGrundlage.VerifizierungErrorsKB;
+                Assert.NotEmpty(befunde);
+                Assert.Equal(befunde.Select(b => b.Kommentar).OrderBy(k => k), Spalte(view, "Kommentar").OrderBy(k => k));
+
+                int letzte = view.RowCount - 1;
+                MouseEventArgs doppelklick = DoppelklickAufZelle(Finde<GridControl>(form), letzte, "Fallnummer");
+                string fallnummer = null;
+                MitDialog(() => Rufe(form, "gridViewFehlerlisteKB_DoubleClick", view, doppelklick), dialog =>
+                {
+                    MyVGridControl akte = Finde<MyVGridControl>(dialog);
+                    fallnummer = akte.GetCellDisplayText(akte.Rows.First(r => r.Properties.FieldName == ConstantsDarm.FallnummerColumnName), akte.FocusedRecord);
+                });
+                Assert.Equal(view.GetRowCellDisplayText(letzte, "Fallnummer"), fallnummer);
+            }
+        }
+
+        [Fact]
+        public void AuthorizationForm_RefusesAWrongPassword()
+        {
+            using (AuthorizationForm form = new AuthorizationForm())
+            {
+                DialogResult ergebnis = DialogResult.None;
+                MitDialog(() => ergebnis = form.ShowDialog(), dialog =>
+                {
+                    Finde<TextEdit>(dialog, "textEditPasswort").Text = "kein-Passwort";
+                    Finde<SimpleButton>(dialog, "btnOK").PerformClick();
+                    Assert.True(dialog.Visible);
+                    Assert.NotEqual(string.Empty, Finde<LabelControl>(dialog, "lblHinweis").Text);
+                });
+                Assert.Equal(DialogResult.Cancel, ergebnis);
+            }
+        }
+
+        [Fact]
+        public void ResearchPreview_ShowsTheResearchFieldsOfEveryCase()
+        {
+            DSPatientDarm ds = BerechneBeispiel();
+            using (ResearchPreviewExportForm form = new ResearchPreviewExportForm(ds))
+            {
+                form.Show();
+                GridView view = View(form);
+                Assert.Equal(ds.Fall.Select(f => f.FallNummer.ToString()), Spalte(view, "FallNummer"));
+                Assert.Equal(ds.Fall.Select(f => f.ResearchTNM), Spalte(view, "ResearchTNM"));
+            }
+        }
+
+        [Fact]
+        public void KBKennzahlenbogen_HoldsOneRowPerIndicator_AndADenominatorListsItsCases()
+        {
+            DSPatientDarm ds = BerechneBeispiel();
+            using (KBKennzahlenbogenXtraForm form = new KBKennzahlenbogenXtraForm(ds))
+            {
+                form.Show();
+                GridView view = View(form);
+                List<string> kennzahlen = typeof(ConstantsKB).GetFields().Where(f => f.IsLiteral && f.Name.EndsWith("MyNr")).Select(f => (string)f.GetValue(null)).ToList();
+                Assert.Equal(kennzahlen.OrderBy(k => k), Spalte(view, "myKennzahlNummer").Where(k => k != string.Empty).OrderBy(k => k));
+
+                int zeile = Spalte(view, "Nenner").FindIndex(n => n != string.Empty && n != "0");
+                MouseEventArgs doppelklick = DoppelklickAufZelle(Finde<GridControl>(form), zeile, "Nenner");
+                int anzahl = -1;
+                MitDialog(() => Rufe(form, "gridView_DoubleClick", view, doppelklick), dialog => anzahl = View(dialog).RowCount);
+                Assert.Equal(view.GetRowCellDisplayText(zeile, "Nenner"), anzahl.ToString());
+            }
+        }
+
+        [Fact]
+        public void SelectedCellsOfACaseList_AreCopiedAsText_AndGiveTheirCaseNumbers()
+        {
+            DSPatientDarm ds = new XMLServiceDarm().LoadDataFromTudokXmlIntoDataset(TudokSample);
+            DataTable faelle = new DataTable();
+            new CommonService().AddSelectedFaelleToDatatable(faelle, ds.Fall.ToList());
+            using (Form form = new Form())
+            {
+                GridView view = new GridView();
+                form.Controls.Add(new GridControl { MainView = view, DataSource = faelle, Dock = DockStyle.Fill });
+                new LayoutUtilities().AddCopyFunctionalityToGrid(view);
+                form.Show();
+                foreach (int zeile in new[] { 0, 2 })
+                    foreach (string spalte in new[] { ConstantsDarm.PatientIdColumnName, ConstantsDarm.FallnummerColumnName })
+                        view.SelectCell(zeile, view.Columns[spalte]);
+
+                Assert.Equal("P-1001\t100001\t\r\nP-1002\t100003\t\r\n", LayoutUtilities.GetSelectedValues(view));
+                Assert.Equal(new[] { "100001", "100003" }, new PatientInfoService().GetSelectedFallnummer(view));
+            }
+        }
+
+        [Fact]
+        public void KennzahlenbogenColouring_MarksAValueBelowItsTargetYellow_AndOneReachingItGreen()
+        {
+            DSPatientDarm ds = new DSPatientDarm();
+            ds.DTKennzahlenbogen.AddDTKennzahlenbogenRow("Kennzahl 2a", "9", "10", "90,00", ConstantsKB.KennzahlType_RegularNotOptional, ConstantsKB.k02aMyNr, false);
+            ds.DTKennzahlenbogen.AddDTKennzahlenbogenRow("Kennzahl 3", "19", "20", "95,00", ConstantsKB.KennzahlType_RegularNotOptional, ConstantsKB.k03MyNr, false);
+            GridView view = new GridView();
+            new GridControl { MainView = view, DataSource = ds.DTKennzahlenbogen };
+            // Obsolete with error=true, so only reflection reaches it.
+            MethodInfo faerben = typeof(LayoutUtilities).GetMethod("ColorRowsBasedOnSollvorgabeBeiKB");
+            Func<int, Color> farbe = zeile =>
+            {
+                AppearanceObject appearance = new AppearanceObject();
+                faerben.Invoke(new LayoutUtilities(), new object[] { ds.DTKennzahlenbogen, view, new RowCellStyleEventArgs(zeile, view.Columns["Prozent"], appearance) });
+                return appearance.BackColor;
+            };
+
+            Assert.Equal(Color.FromArgb(255, 255, 153), farbe(0));
+            Assert.Equal(Color.FromArgb(153, 255, 102), farbe(1));
+        }
+    }
+}
