@@ -32,9 +32,10 @@ namespace Blackbox.Tests
         private const int Kennzahlenjahr = 2024;
 
         /// <summary>
-        /// Loads and computes the sample with the DispatcherAuswahl steps in the order of the selection window.
+        /// Loads and computes the sample with the DispatcherAuswahl steps in the order of the selection
+        /// window; aendern changes the loaded data before the validation.
         /// </summary>
-        private static DSPatientDarm BerechneBeispiel()
+        private static DSPatientDarm BerechneBeispiel(Action<DSPatientDarm> aendern = null)
         {
             DispatcherAuswahl dispatcher = new DispatcherAuswahl();
             List<int> beobachtungsJahre = dispatcher.GetBeobachtungsJahreListBasedOnKennzahlenjahr(Kennzahlenjahr);
@@ -46,9 +47,13 @@ namespace Blackbox.Tests
                 EndYearZertgrundlage = Kennzahlenjahr,
                 StartYearIndivFilter = beobachtungsJahre.First(),
                 EndYearIndivFilter = Kennzahlenjahr,
+                DatumStudienbeginn = new DateTime(2023, 1, 1),
+                AreEdiumSurveysSuccessfullyLoaded = true,
             };
             dispatcher.LoadDataFromTudokXml(TudokSample);
+            dispatcher.LoadDataFromEdiumSurveysXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "edium_surveys_sample.xml"));
             DSPatientDarm ds = AllInformationsDTO.DSPatDarm;
+            aendern?.Invoke(ds);
             dispatcher.MakeFirstValidationsAndBerechnungen(ds, auswahlInfo);
             dispatcher.MakeValidationsDarmKB(ds, auswahlInfo);
             dispatcher.MakeValidationsDarmMatrix(ds, auswahlInfo);
@@ -56,6 +61,7 @@ namespace Blackbox.Tests
             dispatcher.ComputeDefaultKB(ds, auswahlInfo);
             dispatcher.ComputeDefaultToDoListeMatrix(ds);
             dispatcher.ComputeDefaultMatrix(ds, auswahlInfo);
+            dispatcher.ComputeTabelleGesamtbetrachtungEdiumXML(ds, auswahlInfo);
             return ds;
         }
 
@@ -171,27 +177,51 @@ namespace Blackbox.Tests
         }
 
         [Fact]
-        public void KBFehlerliste_ShowsTheKBFindings_AndADoubleClickOnACaseOpensItsRecord()
+        public void KBFehlerliste_ShowsTheKBFindings_AndADoubleClickOnAFindingOpensTheRecordOfItsCase()
         {
-            DSPatientDarm ds = BerechneBeispiel();
+            // The sample is free of KB findings; two values outside their lists give two for case 100001.
+            DSPatientDarm ds = BerechneBeispiel(d =>
+            {
+                DSPatientDarm.FallRow fall = d.Fall.Single(f => f.FallNummer == 100001);
+                fall.Grading = "G7";
+                fall.PositiveFamilienanamnese = "7";
+            });
             AllInformationsDTO.FilterSelectionKB = new FilterSelectionKB { isIndivFilterChecked = false };
             using (KBFehlerlisteXtraForm form = new KBFehlerlisteXtraForm(ds))
             {
                 form.Show();
                 GridView view = View(form);
-                DSPatientDarm.VerifizierungErrorsDataTable befunde = AllInformationsDTO.ToDoListeKBZertGrundlage.VerifizierungErrorsKB;
-                Assert.NotEmpty(befunde);
-                Assert.Equal(befunde.Select(b => b.Kommentar).OrderBy(k => k), Spalte(view, "Kommentar").OrderBy(k => k));
+                Assert.Equal(new[] { "Grading", "PositiveFamilienanamnese" }, Spalte(view, "FeldName").OrderBy(f => f));
+                Assert.Equal(new[] { Messages.UngueltigeAuspraegungMSG, Messages.UngueltigeAuspraegungMSG }, Spalte(view, "Kommentar"));
 
-                int letzte = view.RowCount - 1;
-                MouseEventArgs doppelklick = DoppelklickAufZelle(Finde<GridControl>(form), letzte, "Fallnummer");
+                // The record view gets the focused row handle (1) with the one selected case number.
+                MouseEventArgs doppelklick = DoppelklickAufZelle(Finde<GridControl>(form), 1, "Fallnummer");
                 string fallnummer = null;
                 MitDialog(() => Rufe(form, "gridViewFehlerlisteKB_DoubleClick", view, doppelklick), dialog =>
                 {
                     MyVGridControl akte = Finde<MyVGridControl>(dialog);
                     fallnummer = akte.GetCellDisplayText(akte.Rows.First(r => r.Properties.FieldName == ConstantsDarm.FallnummerColumnName), akte.FocusedRecord);
                 });
-                Assert.Equal(view.GetRowCellDisplayText(letzte, "Fallnummer"), fallnummer);
+                Assert.Equal("100001", fallnummer);
+            }
+        }
+
+        [Fact]
+        public void EdiumXML_ShowsTheSurveyOverview_AndADoubleClickOnACountListsItsCases()
+        {
+            DSPatientDarm ds = BerechneBeispiel();
+            using (EdiumXMLXtraForm form = new EdiumXMLXtraForm(ds))
+            {
+                form.Show();
+                GridView view = View(form);
+                int zeile = Spalte(view, "TextFirstColumnHeader").IndexOf(CommonDarm.zbTudokFalldatensaetze);
+                Assert.Equal("3", view.GetRowCellDisplayText(zeile, "Total"));
+
+                MouseEventArgs doppelklick = DoppelklickAufZelle(Finde<GridControl>(form), zeile, "Total");
+                List<string> faelle = null;
+                MitDialog(() => Rufe(form, "gridViewEdiumGesamtTabelle_DoubleClick", view, doppelklick),
+                    dialog => faelle = Spalte(View(dialog), ConstantsDarm.FallnummerColumnName));
+                Assert.Equal(new[] { "100001", "100002", "100003" }, faelle);
             }
         }
 
