@@ -29,6 +29,7 @@ namespace Blackbox.Tests
     public class DarmWindowsTests
     {
         private static readonly string TudokSample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "tudok_sample.xml");
+        private static readonly string SurveysSample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "edium_surveys_sample.xml");
         private const int Kennzahlenjahr = 2024;
 
         /// <summary>
@@ -51,7 +52,7 @@ namespace Blackbox.Tests
                 AreEdiumSurveysSuccessfullyLoaded = true,
             };
             dispatcher.LoadDataFromTudokXml(TudokSample);
-            dispatcher.LoadDataFromEdiumSurveysXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "edium_surveys_sample.xml"));
+            dispatcher.LoadDataFromEdiumSurveysXml(SurveysSample);
             DSPatientDarm ds = AllInformationsDTO.DSPatDarm;
             aendern?.Invoke(ds);
             dispatcher.MakeFirstValidationsAndBerechnungen(ds, auswahlInfo);

@@ -99,6 +99,8 @@ namespace Blackbox.Tests
             Assert.Equal(new[] { "100003", "100001" }, akte.Rows.Cast<DataRow>().Select(r => (string)r[ConstantsDarm.FallnummerColumnName]));
             Assert.Equal(ConstantsDarm.PALLIATIV, akte.Rows[0][ConstantsDarm.GrundgesamtheitColumnName]);
             Assert.Equal("20.02.2024", akte.Rows[1][ConstantsDarm.PreSurveyDatumColumnName]);
+            // Follow-ups without a Verstorben entry: the patient is alive and has no death date.
+            Assert.Equal(string.Empty, akte.Rows[1][ConstantsDarm.TodesDatumColumnName]);
 
             // The survey participation table as .xlsx, headed by the years of the survey view.
             string datei = Path.Combine(Path.GetTempPath(), new ExcelServiceDarm().SetDefaultFileName("Teilnahmequote") + ".xlsx");
@@ -200,17 +202,11 @@ namespace Blackbox.Tests
         [Fact]
         public void ResearchLogin_AcceptsOnlyThePasswordOfTheCentre()
         {
-            // The program names the file with Windows separators; Mono maps them to folders only
-            // under MONO_IOMAP, so the file is written under both names.
-            string dir = Path.GetDirectoryName(typeof(DispatcherResearch).Assembly.Location);
-            XDocument users = new XDocument(new XElement("Root",
+            string datei = Path.Combine(Path.GetDirectoryName(typeof(DispatcherResearch).Assembly.Location), "XML BlackBox Plus", "Users", "Users.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(datei));
+            new XDocument(new XElement("Root",
                 new XElement("User", new XElement("RegNr", "FAD-Z901"), new XElement("Pass", "Test-Kennwort-901")),
-                new XElement("User", new XElement("RegNr", "FAD-Z902"), new XElement("Pass", "Test-Kennwort-902"))));
-            foreach (string datei in new[] { Path.Combine(dir, "XML BlackBox Plus", "Users", "Users.xml"), Path.Combine(dir, "XML BlackBox Plus\\Users\\Users.xml") })
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(datei));
-                users.Save(datei);
-            }
+                new XElement("User", new XElement("RegNr", "FAD-Z902"), new XElement("Pass", "Test-Kennwort-902")))).Save(datei);
             DispatcherResearch dispatcher = new DispatcherResearch();
 
             Assert.True(dispatcher.IsPasswordCorrect("FAD-Z901", "Test-Kennwort-901"));

@@ -14,28 +14,14 @@ namespace Blackbox.Tests
         private static readonly DateTime Start = new DateTime(2018, 1, 1);
 
         /// <summary>
-        /// A case with every column at its empty value, the given stage and site, closed, R0, no
-        /// earlier cancer.
+        /// A closed case without operation, R0, no earlier cancer, with the given stage, site and case date.
         /// </summary>
         private static DSPatientDarm.FallRow AddFall(DSPatientDarm ds, string uicc, string kolonRektum, DateTime fallDatum)
         {
-            DSPatientDarm.PatientRow patient = ds.Patient.AddPatientRow("PAT" + (ds.Patient.Count + 1), 1950, 1, 1, ConstantsDarm.Maennlich_M, "1", "1",
-                string.Empty, string.Empty, -100, string.Empty, false, -100, string.Empty, -100, string.Empty, DateTime.MinValue, 0);
-            DSPatientDarm.FallRow fall = ds.Fall.NewFallRow();
-            foreach (DataColumn c in ds.Fall.Columns.Cast<DataColumn>().Where(c => !c.AutoIncrement))
-                fall[c] = c.DataType == typeof(string) ? string.Empty : c.DataType == typeof(DateTime) ? DateTime.MinValue : Activator.CreateInstance(c.DataType);
-            fall.SetParentRow(patient);
-            fall.FallNummer = (ulong)(1000 + ds.Fall.Count);
+            DSPatientDarm.FallRow fall = ValidationTests.AddFall(ds, (ulong)(1000 + ds.Fall.Count), ValidationTests.Palliativ, "KolonRektum=" + kolonRektum, "PSRGesamtNachPrimaertherapie=R0");
             fall.FallDatum = fallDatum;
             fall.UICCStadiumBerechnet = uicc;
-            fall.KolonRektum = kolonRektum;
-            fall.EingabeFalldaten = ConstantsDarm.JA_val_1;
-            fall.RelevanteKrebsvorerkrankungen = ConstantsDarm.NEIN_val_0;
-            fall.SynchroneBehandlungKolorektalerPrimaertumoren = ConstantsDarm.NEIN_val_0;
-            fall.PSRGesamtNachPrimaertherapie = "R0";
-            fall.postM = "M0";
             fall.Age = 70;
-            ds.Fall.Rows.Add(fall);
             return fall;
         }
 
@@ -133,7 +119,9 @@ namespace Blackbox.Tests
 
             MatrixMitFaelle matrix = new MatrixService().GetMatrixMitFaelle(ds.Fall.ToList(), 2022);
 
-            Assert.Equal(new[] { "2019", "2020" }, matrix.FaelleProJahrUndSpalte.Keys);
+            // The eight observation years up to the Kennzahlenjahr, then the sum row.
+            Assert.Equal(new[] { "2015", "2016", "2017", "2018", "2019", "2020", "2021", "2022", ConstantsKM.GesamtColumnName }, matrix.FaelleProJahrUndSpalte.Keys);
+            Assert.Equal(4, matrix.GetFaelle(ConstantsKM.GesamtColumnName, ConstantsMatrix.AnzahlPrimaerpatienten).Count);
             Assert.Equal(new[] { register }, matrix.GetFaelle("2019", ConstantsMatrix.UICC1));
             Assert.Equal(new[] { register }, matrix.GetFaelle("2019", ConstantsMatrix.FollowUpDatenVomKrebsregister));
             Assert.Equal(new[] { zentrum }, matrix.GetFaelle("2019", ConstantsMatrix.FollowUpDatenVomZentrum));
@@ -152,11 +140,11 @@ namespace Blackbox.Tests
             matrixService.FillMatrix(ds, info, kolon, rektum, null);
             matrixService.FillMatrix(ds, info, null, null, matrix);
 
-            Assert.Equal(new[] { "Kolon Matrix Type 2019 2", "Kolon Matrix Type 2020 1", "Rektum Matrix Type 2020 1" },
-                ds.DTMatrix.Select(r => $"{r.MatrixType} {r.JahrDerErstdiagnose} {r.AnzahlPrimaerpatienten}"));
-            Assert.Equal(new[] { "Filter Matrix Type 2019 2", "Filter Matrix Type 2020 2" },
-                ds.DTMatrixFilter.Select(r => $"{r.MatrixType} {r.JahrDerErstdiagnose} {r.AnzahlPrimaerpatienten}"));
-            DSPatientDarm.DTMatrixRow kolon2019 = ds.DTMatrix.First();
+            Assert.Equal(new[] { "Kolon Matrix Type 2019 2", "Kolon Matrix Type 2020 1", "Kolon Matrix Type Gesamt 3", "Rektum Matrix Type 2020 1", "Rektum Matrix Type Gesamt 1" },
+                ds.DTMatrix.Where(r => r.AnzahlPrimaerpatienten != "0").Select(r => $"{r.MatrixType} {r.JahrDerErstdiagnose} {r.AnzahlPrimaerpatienten}"));
+            Assert.Equal(new[] { "Filter Matrix Type 2019 2", "Filter Matrix Type 2020 2", "Filter Matrix Type Gesamt 4" },
+                ds.DTMatrixFilter.Where(r => r.AnzahlPrimaerpatienten != "0").Select(r => $"{r.MatrixType} {r.JahrDerErstdiagnose} {r.AnzahlPrimaerpatienten}"));
+            DSPatientDarm.DTMatrixRow kolon2019 = ds.DTMatrix.First(r => r.JahrDerErstdiagnose == "2019");
             Assert.Equal((ConstantsMatrix.RELEVANT_VALUE, "1", "1", "100,00%", "1"),
                 (kolon2019.RelevanteNachsorgejahre, kolon2019.FollowUpDatenVomKrebsregister, kolon2019.FollowUpDatenVomZentrum, kolon2019.FollowUpQuote, kolon2019.PatTumorfrei));
             Assert.Equal("0,00%", ds.DTMatrix.Last().FollowUpQuote);
@@ -186,7 +174,7 @@ namespace Blackbox.Tests
                 (nurFrauen, new[] { "2021" }), (jahre2020bis2021, new[] { "2020", "2021" }) })
             {
                 MatrixMitFaelle gefiltert = InformationServiceMatrixDarm.GetMatrixMitFaelleBasedOnFilter(matrix, InformationServiceKaplanMeier.GetFilterListAtMatrix(filter));
-                Assert.Equal(jahre, gefiltert.FaelleProJahrUndSpalte.Keys);
+                Assert.Equal(jahre, gefiltert.FaelleProJahrUndSpalte.Where(j => int.TryParse(j.Key, out _) && j.Value[ConstantsMatrix.AnzahlPrimaerpatienten].Count > 0).Select(j => j.Key));
             }
         }
 

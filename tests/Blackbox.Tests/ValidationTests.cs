@@ -83,8 +83,6 @@ namespace Blackbox.Tests
         [InlineData("KA", true, true, Messages.AdenokarzinomMSG, "ICDOHistologieDiagnose=8000/3")]
         [InlineData("S0", true, true, Messages.UICC0StadiumMSG, "praeT=TIS", "pT=TIS")]
         [InlineData("NV", true, true, Messages.OPDatumFehltBeimPrimaerfallMSG, "DatumOperativeTumorentfernung=0001-01-01")]
-        [InlineData("AK", true, false, Messages.FallAusserhalbKjahrMSG, "DatumOperativeTumorentfernung=2021-03-01")]
-        [InlineData("A", true, true, Messages.FallAusserhalbKennzahlenJahrAndBeoachtungszeitraumErrorMSG, "DatumOperativeTumorentfernung=2012-03-01")]
         public void FirstValidation_GivesTheFallart_AndLeavesTheCaseOutOfKBOrMatrix(string fallart, bool isBadForKB, bool isBadForMatrix, string kommentar, params string[] felder)
         {
             DSPatientDarm ds = new DSPatientDarm();

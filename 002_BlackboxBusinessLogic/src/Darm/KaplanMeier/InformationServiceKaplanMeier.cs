@@ -28,7 +28,7 @@ namespace Blackbox.BusinessLogic.Darm
             AddGruppe(filterList, (fs.isKolonChecked, CommonDarm.isKolon), (fs.isRektumChecked, CommonDarm.isRektum));
             AddGruppe(filterList, (fs.isUICC1checked, CommonDarm.isFallUICC1), (fs.isUICC2checked, CommonDarm.isFallUICC2), (fs.isUICC3checked, CommonDarm.isFallUICC3),
                 (fs.isUICC4checked, CommonDarm.isFallUICC4), (fs.isKeineUICCchecked, CommonDarm.isFallUICCCannotBeComputed));
-            AddGruppe(filterList, (fs.isFallAbgeschlossenchecked, f => f.EingabeFalldaten == ConstantsDarm.JA_val_1), (fs.isFallNichtAbgeschlossenchecked, f => f.EingabeFalldaten != ConstantsDarm.JA_val_1));
+            AddGruppe(filterList, (fs.isFallAbgeschlossenchecked, InformationServiceKB.IsFallAbgeschlossen), (fs.isFallNichtAbgeschlossenchecked, f => !InformationServiceKB.IsFallAbgeschlossen(f)));
             AddGruppe(filterList, (fs.isMaleChecked, f => f.PatientRow.Geschlecht == ConstantsDarm.Maennlich_M), (fs.isFemaleChecked, f => f.PatientRow.Geschlecht == ConstantsDarm.Weiblich_W));
             return filterList;
         }

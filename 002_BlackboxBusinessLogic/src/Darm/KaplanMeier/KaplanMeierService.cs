@@ -32,10 +32,10 @@ namespace Blackbox.BusinessLogic.Darm
             (ConstantsKM.MinusPatKeineVollremission, null, f => !f.PSRGesamtNachPrimaertherapie.StartsWith("R0") || f.postM.StartsWith("M1"), nameof(KaplanMeierMitFaelle.KeineVollremissionFaelle)),
         };
 
-        private static bool IsPostoperativVerstorben(DSPatientDarm.FallRow f)
+        internal static bool IsPostoperativVerstorben(DSPatientDarm.FallRow f)
         {
-            return !Utils.isValueEmpty(f.DatumOperativeTumorentfernung) && PatientInfoService.GetDatierteFollowUps(f)
-                .Any(fu => PatientInfoService.IsVerstorben(fu) && (fu.DatumFollowUp - f.DatumOperativeTumorentfernung).Days <= PostoperativeTage);
+            return !Utils.isValueEmpty(f.DatumOperativeTumorentfernung) && PatientInfoService.GetDatierteFollowUps(f).Any(fu => PatientInfoService.IsVerstorben(fu)
+                && fu.DatumFollowUp >= f.DatumOperativeTumorentfernung && (fu.DatumFollowUp - f.DatumOperativeTumorentfernung).Days <= PostoperativeTage);
         }
 
         /// <summary>

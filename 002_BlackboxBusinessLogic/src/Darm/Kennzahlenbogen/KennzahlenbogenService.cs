@@ -53,12 +53,6 @@ namespace Blackbox.BusinessLogic.Darm
             return CommonDarm.isOperativ(f) && CommonDarm.isKolon(f) && CommonDarm.isFallUICC3(f) && isR0(f.PSRGesamtNachPrimaertherapie);
         }
 
-        private static bool isVerstorbenInnerhalb30TagenPostoperativ(FallRow f)
-        {
-            return f.GetFollowUpRows().Any(fup => ConstantsDarm.VerstorbenValueList.Contains(fup.Verstorben) && !Utils.isValueEmpty(fup.Verstorben)
-                && fup.DatumFollowUp >= f.DatumOperativeTumorentfernung && fup.DatumFollowUp <= f.DatumOperativeTumorentfernung.AddDays(30));
-        }
-
         private static bool isBefundberichtVollstaendig(FallRow f)
         {
             bool vollstaendig = new[] { f.pT, f.pN, f.Grading, f.PSRLokalNachAllenOPs, f.AnzahlDerUntersuchtenLymphknoten }.All(v => !Utils.isValueEmpty(v));
@@ -88,7 +82,7 @@ namespace Blackbox.BusinessLogic.Darm
             Regular(ConstantsKB.k16MyNr, ConstantsKB.k16Nr, f => isElektiv(f) && CommonDarm.isRektum(f), f => isJa(f.Revisionseingriff)),
             Regular(ConstantsKB.k17MyNr, ConstantsKB.k17Nr, f => isElektiv(f) && CommonDarm.isKolon(f) && isJa(f.AnastomoseDurchgefuehrt), f => isJa(f.AufgetretenAnastomoseninsuffizienz) && (f.AnastomoseninsuffizienzInterventionspflichtig == "B" || f.AnastomoseninsuffizienzInterventionspflichtig == "C")),
             Regular(ConstantsKB.k18MyNr, ConstantsKB.k18Nr, f => isElektiv(f) && CommonDarm.isRektum(f) && isJa(f.AnastomoseDurchgefuehrt), f => isJa(f.AufgetretenAnastomoseninsuffizienz) && (f.AnastomoseninsuffizienzInterventionspflichtig == "B" || f.AnastomoseninsuffizienzInterventionspflichtig == "C")),
-            Regular(ConstantsKB.k19MyNr, ConstantsKB.k19Nr, isElektiv, isVerstorbenInnerhalb30TagenPostoperativ),
+            Regular(ConstantsKB.k19MyNr, ConstantsKB.k19Nr, isElektiv, KaplanMeierService.IsPostoperativVerstorben),
             Regular(ConstantsKB.k20MyNr, ConstantsKB.k20Nr, f => CommonDarm.isOperativ(f) && CommonDarm.isRektum(f), f => isR0(f.PSRLokalNachAllenOPs)),
             Regular(ConstantsKB.k21MyNr, ConstantsKB.k21Nr, f => isElektiv(f) && isJa(f.OPmitStoma), f => isJa(f.Stomaangezeichnet), true),
             Regular(ConstantsKB.k22aMyNr, ConstantsKB.k22aNr, f => isJa(f.LebermetastasenAusschliesslich), f => isJa(f.PrimaereLebermetastasenresektion) || isJa(f.SekundaereLebermetastasenresektion), true),

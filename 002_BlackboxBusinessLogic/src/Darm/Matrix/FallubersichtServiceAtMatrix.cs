@@ -13,13 +13,13 @@ namespace Blackbox.BusinessLogic.Darm
         public FallubersichtMatrixMitFaelle GetFallubersichtMatrixMitFaelleDefault(DSPatientDarm ds)
         {
             List<DSPatientDarm.FallRow> primaerFaelle = ds.Fall.Where(f => !f.IsFallBadAtFirstValidationForMatrix).ToList();
-            List<DSPatientDarm.FallRow> goodFaelle = InformationServiceMatrixDarm.GetAllGoodFaelleForMatrixDarm(ds).Where(IsFallAbgeschlossen).ToList();
+            List<DSPatientDarm.FallRow> goodFaelle = InformationServiceMatrixDarm.GetAllGoodFaelleForMatrixDarm(ds).Where(InformationServiceKB.IsFallAbgeschlossen).ToList();
             HashSet<DSPatientDarm.FallRow> good = new HashSet<DSPatientDarm.FallRow>(goodFaelle);
             FallubersichtMatrixMitFaelle fallubersicht = new FallubersichtMatrixMitFaelle
             {
                 PrimaerFaelleInsgesamt = primaerFaelle,
-                NichtAbgeschlosseneFaelle = primaerFaelle.Where(f => !IsFallAbgeschlossen(f)).ToList(),
-                FehlerhaftFaelle = primaerFaelle.Where(f => IsFallAbgeschlossen(f) && !good.Contains(f)).ToList(),
+                NichtAbgeschlosseneFaelle = primaerFaelle.Where(f => !InformationServiceKB.IsFallAbgeschlossen(f)).ToList(),
+                FehlerhaftFaelle = primaerFaelle.Where(f => InformationServiceKB.IsFallAbgeschlossen(f) && !good.Contains(f)).ToList(),
                 GoodFaelle = goodFaelle,
                 GoodUICC1Faelle = goodFaelle.Where(CommonDarm.isFallUICC1).ToList(),
                 GoodUICC2Faelle = goodFaelle.Where(CommonDarm.isFallUICC2).ToList(),
@@ -29,11 +29,6 @@ namespace Blackbox.BusinessLogic.Darm
             };
             SetAnzahlFehlerhafterFelder(fallubersicht, new ToDoListeMatrixService().GetToDoListeMatrixDefault(ds).VerifizierungErrorsMatrix);
             return fallubersicht;
-        }
-
-        private static bool IsFallAbgeschlossen(DSPatientDarm.FallRow f)
-        {
-            return f.EingabeFalldaten == ConstantsDarm.JA_val_1;
         }
 
         /// <summary>

@@ -7,8 +7,8 @@ using Blackbox.Entities.Darm;
 namespace Blackbox.BusinessLogic.Darm
 {
     /// <summary>
-    /// Outcome matrix: one row per year of first diagnosis (FallDatum), one case list per matrix
-    /// column. Follow-up columns (I–W) leave out UICC IV and relevant earlier cancers (footnote 3)
+    /// Outcome matrix: one row per year of first diagnosis (FallDatum) and a sum row, one case list
+    /// per matrix column. Follow-up columns (I–W) leave out UICC IV and relevant earlier cancers (footnote 3)
     /// and read the follow-ups up to 31.12. of the year before the Kennzahlenjahr (footnotes 4, 10).
     /// </summary>
     public class MatrixService
@@ -63,9 +63,18 @@ namespace Blackbox.BusinessLogic.Darm
         {
             DateTime stichtag = new DateTime(kennzahlenjahr - 1, 12, 31);
             MatrixMitFaelle matrix = new MatrixMitFaelle { Kennzahlenjahr = kennzahlenjahr, Faelle = faelle };
-            faelle.Select(f => GetFallImFollowUp(f, stichtag)).GroupBy(c => c.Fall.FallDatum.Year.ToString()).ForEach(jahr =>
-                matrix.FaelleProJahrUndSpalte[jahr.Key] = MatrixSpalten.ToDictionary(s => s.Spalte, s => jahr.Where(s.GehoertDazu).Select(c => c.Fall).ToList()));
+            List<FallImFollowUp> faelleImFollowUp = faelle.Select(f => GetFallImFollowUp(f, stichtag)).ToList();
+            // One row per observation year (ConstantsDarm.LastJahrErstdiagnoseMatrixRowIndex), then the sum row.
+            new CommonService().GetBeobachtungsJahreListBasedOnKennzahlenjahr(kennzahlenjahr).Select(j => j.ToString())
+                .Union(faelleImFollowUp.Select(c => c.Fall.FallDatum.Year.ToString())).ForEach(jahr =>
+                matrix.FaelleProJahrUndSpalte[jahr] = GetSpalten(faelleImFollowUp.Where(c => c.Fall.FallDatum.Year.ToString() == jahr)));
+            matrix.FaelleProJahrUndSpalte[ConstantsKM.GesamtColumnName] = GetSpalten(faelleImFollowUp);
             return matrix;
+        }
+
+        private static Dictionary<string, List<DSPatientDarm.FallRow>> GetSpalten(IEnumerable<FallImFollowUp> faelle)
+        {
+            return MatrixSpalten.ToDictionary(s => s.Spalte, s => faelle.Where(s.GehoertDazu).Select(c => c.Fall).ToList());
         }
 
         private static FallImFollowUp GetFallImFollowUp(DSPatientDarm.FallRow f, DateTime stichtag)
@@ -122,10 +131,11 @@ namespace Blackbox.BusinessLogic.Darm
 
         /// <summary>
         /// "R" for the five years up to the Kennzahlenjahr, "EZ" for earlier years before the first
-        /// certification, "NR" for the older ones.
+        /// certification, "NR" for the older ones; empty for the sum row.
         /// </summary>
         private static string GetRelevanteNachsorgejahre(int jahr, AuswahlInfo aInfo)
         {
+            if (jahr == 0) return string.Empty;
             if (jahr >= aInfo.Kennzahlenjahr - 4) return ConstantsMatrix.RELEVANT_VALUE;
             return jahr < aInfo.DatumErstzertifizierung.Year ? ConstantsMatrix.EZ_VALUE : ConstantsMatrix.NICHT_RELEVANT_VALUE;
         }

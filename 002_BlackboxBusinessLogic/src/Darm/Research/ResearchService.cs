@@ -290,9 +290,9 @@ namespace Blackbox.BusinessLogic.Darm.Research
             DSPatientDarm.FollowUpRow[] lfup = f.GetFollowUpRows();
             if (lfup.Count() != 0)
             {
-                // Only values in ConstantsDarm.VerstorbenValueList count as death; the last
+                // Only non-empty values in ConstantsDarm.VerstorbenValueList count as death; the last
                 // matching row with a date wins.
-                DSPatientDarm.FollowUpRow fup_lastVerstorben = lfup.LastOrDefault(fup => fup.DatumFollowUp != null && !Utils.isValueEmpty(fup.DatumFollowUp) && ConstantsDarm.VerstorbenValueList.Contains(fup.Verstorben));
+                DSPatientDarm.FollowUpRow fup_lastVerstorben = lfup.LastOrDefault(fup => fup.DatumFollowUp != null && !Utils.isValueEmpty(fup.DatumFollowUp) && ConstantsDarm.VerstorbenValueList.Contains(fup.Verstorben) && !Utils.isValueEmpty(fup.Verstorben));
                 if (fup_lastVerstorben != null)
                 {
                     datum = fup_lastVerstorben != null ? fup_lastVerstorben.DatumFollowUp : DateTime.MinValue;
@@ -310,7 +310,7 @@ namespace Blackbox.BusinessLogic.Darm.Research
             DSPatientDarm.FollowUpRow[] lfup = f.GetFollowUpRows();
             if (lfup.Count() != 0)
             {
-                DSPatientDarm.FollowUpRow fup_lastVerstorben = lfup.LastOrDefault(fup => fup.DatumFollowUp != null && !Utils.isValueEmpty(fup.DatumFollowUp) && ConstantsDarm.VerstorbenValueList.Contains(fup.Verstorben));
+                DSPatientDarm.FollowUpRow fup_lastVerstorben = lfup.LastOrDefault(fup => fup.DatumFollowUp != null && !Utils.isValueEmpty(fup.DatumFollowUp) && ConstantsDarm.VerstorbenValueList.Contains(fup.Verstorben) && !Utils.isValueEmpty(fup.Verstorben));
                 if (fup_lastVerstorben != null)
                 {
                     datum = fup_lastVerstorben != null ? fup_lastVerstorben.QuelleFollowUp : string.Empty;

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Linq;
 using Blackbox.Entities.Darm;
 
 namespace Blackbox.BusinessLogic.Darm
@@ -60,14 +59,6 @@ namespace Blackbox.BusinessLogic.Darm
                 return ConstantsDarm.DEFAULT_Age_VALUE_Zero;
             int age = diagnose.Year - geburtsdatum.Year;
             return diagnose < geburtsdatum.AddYears(age) ? age - 1 : age;
-        }
-
-        /// <summary>
-        /// Date of the first follow-up that reports the patient dead, DateTime.MinValue if none.
-        /// </summary>
-        public static DateTime GetTodesdatum(DSPatientDarm.FallRow f)
-        {
-            return f.GetFollowUpRows().Where(fu => !Utils.isValueEmpty(fu.Verstorben)).Select(fu => fu.DatumFollowUp).DefaultIfEmpty(DateTime.MinValue).First();
         }
 
         /// <summary>

@@ -229,7 +229,7 @@ namespace Blackbox.BusinessLogic.Darm
                 (spaeter(f.DatumBeginnPraeoperativeStrahlentherapie, f.DatumEndePraeoperativeStrahlentherapie), nameof(f.DatumEndePraeoperativeStrahlentherapie), d(f.DatumEndePraeoperativeStrahlentherapie), Messages.PlausiDatumBeginnStrahlentherapieGreaterThanDatumEndePraeoperativeStrahlentherapieMSG),
                 (spaeter(f.DatumBeginnPraeoperativeChemotherapie, f.DatumEndePraeoperativeChemotherapie), nameof(f.DatumEndePraeoperativeChemotherapie), d(f.DatumEndePraeoperativeChemotherapie), Messages.PlausiDatumBeginnChemotherapieGreaterThanDatumEndePraeoperativeChemotherapieMSG),
                 (spaeter(geburt, f.DatumErstdiagnosePrimaertumor), nameof(f.DatumErstdiagnosePrimaertumor), d(f.DatumErstdiagnosePrimaertumor), Messages.PlausiDatumErstdiagnosePrimaertumorUndGeburtsDatumMSG),
-                (spaeter(op, Berechnungen.GetTodesdatum(f)), opFeld, d(op), Messages.PlausiDatumOperativeTumorentfernungUndTodesDatumMSG),
+                (spaeter(op, new Research.ResearchService().GetSterbedatum(f)), opFeld, d(op), Messages.PlausiDatumOperativeTumorentfernungUndTodesDatumMSG),
                 (isKolon && lok.StartsWith("C20"), nameof(f.ICDOLokalisation), lok, Messages.PlausiZuordnungKolonZuC20MSG),
                 (isRektum && lok.StartsWith("C18"), nameof(f.ICDOLokalisation), lok, Messages.PlausiZuordnungRektumZuC18MSG),
                 (f.AnastomoseDurchgefuehrt == ConstantsDarm.JA_val_1 && leer(f.AufgetretenAnastomoseninsuffizienz), nameof(f.AufgetretenAnastomoseninsuffizienz), f.AufgetretenAnastomoseninsuffizienz, Messages.PlausiAnastomoseDurchgefuehrtAufgetretenAnastomoseninsuffizienzMSG),
