@@ -9,8 +9,8 @@ using Blackbox.Entities.Darm;
 namespace Blackbox.BusinessLogic
 {
     /// <summary>
-    /// Case predicates read the computed fields of a case: Fallart (ConstantsDarm Fallarten) and
-    /// UICCStadiumBerechnet (ConstantsDarm.UICCI … UICCIV or UICCCannotBeComputed).
+    /// The UICC predicates read the computed UICCStadiumBerechnet (ConstantsDarm.UICCI … UICCIV or
+    /// UICCCannotBeComputed).
     /// </summary>
     public static class CommonDarm
     {

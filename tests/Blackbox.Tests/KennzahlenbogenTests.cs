@@ -76,10 +76,10 @@ namespace Blackbox.Tests
 
             service.FillKennzahlenbogen(ds, service.GetKennzahlenbogenMitFaelle(InformationServiceKB.GetAllGoodFaelleForKB(ds), new AuswahlInfo { Kennzahlenjahr = 2016 }));
 
-            // Header rows first (the faulty case 5 is not on the sheet), then one row per indicator.
+            // Header rows first (they count the faulty case 5 too; the indicators don't), then one row per indicator.
             Assert.Equal(ConstantsKB.AnzahlPrimaerfaelleText, ds.DTKennzahlenbogen[0].Nr);
-            Assert.Equal(new[] { "4", "1", "3", "3", "0" }, ds.DTKennzahlenbogen.Take(5).Select(r => r.Zaehler));
-            Assert.Equal("100,00", ds.DTKennzahlenbogen[5].Prozent);
+            Assert.Equal(new[] { "5", "1", "4", "3", "1" }, ds.DTKennzahlenbogen.Take(5).Select(r => r.Zaehler));
+            Assert.Equal("75,00", ds.DTKennzahlenbogen[5].Prozent);
             Assert.Equal(34, ds.DTKennzahlenbogen.Count(r => r.myKennzahlNummer != string.Empty));
             // 2a: all rectum cases and colon cases of stage IV.
             Assert.Equal(new[] { "2", "3", "66,67" }, new[] { GetKennzahl(ds, "02a").Zaehler, GetKennzahl(ds, "02a").Nenner, GetKennzahl(ds, "02a").Prozent });

@@ -52,7 +52,7 @@ namespace Blackbox.BusinessLogic.Darm
 
         public static int GetAnzahlFaelleKBBasedOnFilter(KennzahlenbogenMitFaelle kbMitFaelle)
         {
-            return kbMitFaelle.PrimaerFaelle.Count;
+            return kbMitFaelle.PrimaerFaelle.Count(f => !f.IsFallBadForKB);
         }
     }
 }

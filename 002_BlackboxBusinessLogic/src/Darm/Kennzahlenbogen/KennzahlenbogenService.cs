@@ -100,7 +100,9 @@ namespace Blackbox.BusinessLogic.Darm
         public KennzahlenbogenMitFaelle GetKennzahlenbogenMitFaelle(List<FallRow> faelle, AuswahlInfo aInfo)
         {
             KennzahlenbogenMitFaelle kbMitFaelle = new KennzahlenbogenMitFaelle();
-            kbMitFaelle.PrimaerFaelle = faelle.ToList();
+            // The header rows count every KB primary case of the dataset, faulty and open ones included.
+            kbMitFaelle.PrimaerFaelle = faelle.FirstOrDefault()?.Table is DSPatientDarm.FallDataTable fallTable
+                ? fallTable.Where(f => !f.IsFallBadAtFirstValidationForKB).ToList() : new List<FallRow>();
             kbMitFaelle.NennerFaelle = KennzahlDefinitionen.ToDictionary(k => k.MyNr, k => faelle.Where(k.Nenner).ToList());
             kbMitFaelle.ZaehlerFaelle = KennzahlDefinitionen.ToDictionary(k => k.MyNr, k => kbMitFaelle.NennerFaelle[k.MyNr].Where(k.Zaehler).ToList());
             return kbMitFaelle;
