@@ -29,6 +29,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
             spinEditAlterBisF2.Value = spinEditAlterBisF1.Value;
             chkRektumF2.Checked = chkRektumF1.Checked;
             chkKolonF2.Checked = chkKolonF1.Checked;
+            chkUICC1F2.Checked = chkUICC1F1.Checked;
             chkUICC2F2.Checked = chkUICC2F1.Checked;
             chkUICC3F2.Checked = chkUICC3F1.Checked;
             chkUICC4F2.Checked = chkUICC4F1.Checked;
@@ -84,6 +85,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
             spinEditAlterBisF1.Value = spinEditAlterBisF2.Value;
             chkRektumF1.Checked = chkRektumF2.Checked;
             chkKolonF1.Checked = chkKolonF2.Checked;
+            chkUICC1F1.Checked = chkUICC1F2.Checked;
             chkUICC2F1.Checked = chkUICC2F2.Checked;
             chkUICC3F1.Checked = chkUICC3F2.Checked;
             chkUICC4F1.Checked = chkUICC4F2.Checked;
