@@ -79,7 +79,7 @@ namespace Blackbox_v2
             this.MaximizeBox = false;
             this.Name = "BBMainXtraForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "XML-OncoBox Darm - Auswahl";
+            this.Text = FormUtilities.ApplicationName + " Darm - Auswahl";
             this.ResumeLayout(false);
 
             this.cmbRegNr.SelectedIndexChanged += new System.EventHandler(this.cmbRegNr_SelectedIndexChanged);

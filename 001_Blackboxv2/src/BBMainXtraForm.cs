@@ -155,7 +155,7 @@ namespace Blackbox_v2
             auswahlInfo.DatumXMLDatei = _DispatcherAuswahl.GetDatumXML(dsPatDarm);
             auswahlInfo.Kennzahlenjahr = kennzahlenjahr;
             auswahlInfo.BeobachtungsJahreList = beobachtungsJahreList;
-            auswahlInfo.ApplicationTitle = string.Format("XML-OncoBox Darm - {0} {1}", zentrumInfo.RegNr, zentrumInfo.NameZentrum);
+            auswahlInfo.ApplicationTitle = string.Format("{0} Darm - {1} {2}", FormUtilities.ApplicationName, zentrumInfo.RegNr, zentrumInfo.NameZentrum);
             auswahlInfo.AreEdiumSurveysSuccessfullyLoaded = areEdiumSurveysLoaded;
 
             _DispatcherAuswahl.MakeFirstValidationsAndBerechnungen(dsPatDarm, auswahlInfo);

@@ -13,7 +13,7 @@ namespace Blackbox_v2
 {
     public class FormUtilities
     {
-        private const string ApplicationName = "XML-OncoBox";
+        internal const string ApplicationName = "XML-OncoBox";
 
         /// <summary>
         /// Only the page enabled states change; call SwitchToTab to actually select the next page.

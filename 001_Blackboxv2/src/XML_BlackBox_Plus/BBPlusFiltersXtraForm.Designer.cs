@@ -293,7 +293,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
             this.ClientSize = new System.Drawing.Size(1280, 860);
             this.Controls.Add(this.layoutControl1);
             this.Name = "BBPlusFiltersXtraForm";
-            this.Text = "XML-OncoBox Research - Filter";
+            this.Text = FormUtilities.ApplicationName + " Research - Filter";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.ResumeLayout(false);
         }

@@ -16,7 +16,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         {
             this.IsMdiContainer = true;
             this.Name = "BBPlusXtraForm";
-            this.Text = "XML-OncoBox Research";
+            this.Text = FormUtilities.ApplicationName + " Research";
             this.ClientSize = new System.Drawing.Size(1280, 860);
             this.WindowState = FormWindowState.Maximized;
             this.FormClosing += new FormClosingEventHandler(this.BBPlusXtraForm_FormClosing);

@@ -8,7 +8,7 @@ namespace Blackbox_v2.XML_Database_Creation_Tool
     public class XMLDatabaseCreationToolXtraForm : XMLToolXtraForm
     {
         public XMLDatabaseCreationToolXtraForm()
-            : base("XML Database Creation Tool", "Fasst die gewählten Tudok-XML-Dateien zu einer Datenbank für OncoBox R. zusammen (Ordner \"XML BlackBox Plus\\Data\", anonymisiert wie der Research-Export).", true)
+            : base("XML Database Creation Tool", "Fasst die gewählten Tudok-XML-Dateien zu einer Datenbank für das Research-Modul zusammen (Ordner \"XML BlackBox Plus\\Data\", anonymisiert wie der Research-Export).", true)
         {
         }
 
