@@ -44,8 +44,9 @@ namespace DevExpress.XtraTabbedMdi
         void ChildActivated(object sender, EventArgs e)
         {
             Form child = mdiParent.ActiveMdiChild;
+            // Later, on the message loop: Mono does not resize a child maximized while it is activated.
             if (child != null && child.WindowState != FormWindowState.Maximized)
-                child.WindowState = FormWindowState.Maximized;
+                mdiParent.BeginInvoke(new Action(() => child.WindowState = FormWindowState.Maximized));
         }
 
         public void BeginInit()
