@@ -297,24 +297,27 @@ namespace Blackbox.Tests
         }
 
         [Fact]
-        public void KennzahlenbogenColouring_MarksAValueBelowItsTargetYellow_AndOneReachingItGreen()
+        public void KennzahlenbogenColouring_GreysTheCellsThatAreNotComputed()
         {
+            // The colouring by target (ColorRowsBasedOnSollvorgabeBeiKB) is retired in the code
+            // ([Obsolete] with error, "no longer called"); the sheet greys what it cannot compute.
             DSPatientDarm ds = new DSPatientDarm();
-            ds.DTKennzahlenbogen.AddDTKennzahlenbogenRow("Kennzahl 2a", "9", "10", "90,00", ConstantsKB.KennzahlType_RegularNotOptional, ConstantsKB.k02aMyNr, false);
-            ds.DTKennzahlenbogen.AddDTKennzahlenbogenRow("Kennzahl 3", "19", "20", "95,00", ConstantsKB.KennzahlType_RegularNotOptional, ConstantsKB.k03MyNr, false);
+            ds.DTKennzahlenbogen.AddDTKennzahlenbogenRow("1.", "", "", "", ConstantsKB.KennzahlType_CannotBeComputedWithBlackbox, ConstantsKB.k01MyNr, false);
+            ds.DTKennzahlenbogen.AddDTKennzahlenbogenRow("13.", "4", "", "", ConstantsKB.KennzahlType_RegularNotOptional, ConstantsKB.k13MyNr, false);
+            ds.DTKennzahlenbogen.AddDTKennzahlenbogenRow("3.", "19", "20", "95,00", ConstantsKB.KennzahlType_RegularNotOptional, ConstantsKB.k03MyNr, false);
             GridView view = new GridView();
             new GridControl { MainView = view, DataSource = ds.DTKennzahlenbogen };
-            // Obsolete with error=true, so only reflection reaches it.
-            MethodInfo faerben = typeof(LayoutUtilities).GetMethod("ColorRowsBasedOnSollvorgabeBeiKB");
-            Func<int, Color> farbe = zeile =>
+            Func<int, string, Color> farbe = (zeile, spalte) =>
             {
                 AppearanceObject appearance = new AppearanceObject();
-                faerben.Invoke(new LayoutUtilities(), new object[] { ds.DTKennzahlenbogen, view, new RowCellStyleEventArgs(zeile, view.Columns["Prozent"], appearance) });
+                new LayoutUtilities().ColorBackgroundCellsToGrayAtKB(ds, new RowCellStyleEventArgs(zeile, view.Columns[spalte], appearance));
                 return appearance.BackColor;
             };
 
-            Assert.Equal(Color.FromArgb(255, 255, 153), farbe(0));
-            Assert.Equal(Color.FromArgb(153, 255, 102), farbe(1));
+            Assert.Equal(Color.LightGray, farbe(0, "Zaehler"));
+            Assert.NotEqual(Color.LightGray, farbe(1, "Zaehler"));
+            Assert.Equal(Color.LightGray, farbe(1, "Nenner"));
+            Assert.NotEqual(Color.LightGray, farbe(2, "Prozent"));
         }
     }
 }
