@@ -201,8 +201,16 @@ namespace Blackbox.Tests
                     Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
                     if (dialog == null) return;
                     timer.Stop();
-                    dialog.Controls.OfType<ComboBox>().Single(c => c.Text == "Kaplan-Meier DFS").Text = pdf;
-                    dialog.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    try
+                    {
+                        dialog.Controls.OfType<ComboBox>().Single(c => c.Text == "Kaplan-Meier DFS").Text = pdf;
+                        dialog.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    }
+                    finally
+                    {
+                        // A dialog left open would keep the export waiting for ever.
+                        if (dialog.Visible) dialog.Close();
+                    }
                 };
                 timer.Start();
                 try

@@ -31,8 +31,9 @@ namespace Blackbox_v2.Forms
 
             gridControl.MainView = gridView;
             gridControl.Dock = DockStyle.Fill;
+            // The first column holds the row labels and gets the widest share of the width.
             for (int i = 0; i < spalten.Length; i += 2)
-                gridView.Columns.Add(new GridColumn { FieldName = spalten[i], Caption = spalten[i + 1], VisibleIndex = i / 2 });
+                gridView.Columns.Add(new GridColumn { FieldName = spalten[i], Caption = spalten[i + 1], VisibleIndex = i / 2, Width = i == 0 ? 200 : 75 });
             gridControl.DataSource = tabelle;
             gridView.DoubleClick += gridView_DoubleClick;
 

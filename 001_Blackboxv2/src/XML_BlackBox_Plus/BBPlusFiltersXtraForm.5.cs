@@ -180,10 +180,6 @@ namespace Blackbox_v2.XML_BlackBox_Plus
                 CopyCheckedStatesFromF2ToF1();
         }
 
-        /// <summary>
-        /// UICC1 is not part of either copy method. This handler still triggers a full copy of the
-        /// listed controls.
-        /// </summary>
         private void chkUICC1F2_CheckedChanged(object sender, EventArgs e)
         {
             if (isEigenesZentrumAndAlleZentrenSelected())

@@ -59,24 +59,15 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public delegate void BandHeaderCustomDrawEventHandler(object sender, BandHeaderCustomDrawEventArgs e);
 
-    public class BandHeaderCustomDrawEventArgs : EventArgs
+    public class BandHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
     {
         public BandHeaderCustomDrawEventArgs(GraphicsCache cache, GridBand band, HeaderObjectInfoArgs info, ObjectPainter painter)
+            : base(cache, info, painter)
         {
-            Cache = cache;
             Band = band;
-            Info = info;
-            Painter = painter;
         }
 
-        public GraphicsCache Cache { get; }
-        public Graphics Graphics => Cache.Graphics;
         public GridBand Band { get; }
-        public HeaderObjectInfoArgs Info { get; }
-        public ObjectPainter Painter { get; }
-        public AppearanceObject Appearance => Info.Appearance;
-        public Rectangle Bounds => Info.Bounds;
-        public bool Handled { get; set; }
     }
 
     public class AdvBandedGridView : GridView

@@ -54,23 +54,33 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
 
-    public class ColumnHeaderCustomDrawEventArgs : EventArgs
+    // The drawing arguments of a column header and of a band header.
+    public class CustomDrawObjectEventArgs : EventArgs
     {
-        public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, GridColumn column, HeaderObjectInfoArgs info, ObjectPainter painter)
+        public CustomDrawObjectEventArgs(GraphicsCache cache, HeaderObjectInfoArgs info, ObjectPainter painter)
         {
             Cache = cache;
-            Column = column;
             Info = info;
             Painter = painter;
         }
 
         public GraphicsCache Cache { get; }
         public System.Drawing.Graphics Graphics => Cache.Graphics;
-        public GridColumn Column { get; }
         public HeaderObjectInfoArgs Info { get; }
         public ObjectPainter Painter { get; }
         public AppearanceObject Appearance => Info.Appearance;
         public System.Drawing.Rectangle Bounds => Info.Bounds;
         public bool Handled { get; set; }
+    }
+
+    public class ColumnHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
+    {
+        public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, GridColumn column, HeaderObjectInfoArgs info, ObjectPainter painter)
+            : base(cache, info, painter)
+        {
+            Column = column;
+        }
+
+        public GridColumn Column { get; }
     }
 }
