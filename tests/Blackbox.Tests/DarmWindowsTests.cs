@@ -158,6 +158,8 @@ namespace Blackbox.Tests
         {
             BerechneBeispiel();
             string pdf = Path.Combine(Path.GetTempPath(), "KaplanMeier_" + Guid.NewGuid().ToString("N") + ".pdf");
+            // Mono's file dialog opens on the desktop folder and stops with a message box where there is none.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             using (KaplanMeierXtraForm form = new KaplanMeierXtraForm(AllInformationsDTO.MatrixMitFaelleZertGrundlageRektum, "2023", ConstantsKM.DFS))
             {
                 form.Show();

@@ -192,6 +192,8 @@ namespace Blackbox.Tests
             BBPlusFiltersXtraForm filter = OeffneFilterfenster();
             string pdf = Path.Combine(Path.GetTempPath(), "research_" + Guid.NewGuid().ToString("N"), "Kaplan-Meier DFS.pdf");
             Directory.CreateDirectory(Path.GetDirectoryName(pdf));
+            // Mono's file dialog opens on the desktop folder and stops with a message box where there is none.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
