@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using Blackbox.BusinessLogic.Constants;
 
 namespace Blackbox_v2
 {
@@ -16,8 +17,8 @@ namespace Blackbox_v2
         /// </summary>
         public static XDocument XMLAnonymisieren(XDocument xDoc)
         {
-            xDoc.Descendants("Stammdaten").Elements("GeburtsMonat").ToList().ForEach(e => e.Value = "7");
-            xDoc.Descendants("Stammdaten").Elements("GeburtsTag").ToList().ForEach(e => e.Value = "1");
+            xDoc.Descendants(ConstantsXmlTudok.StammdatenXmlTag).Elements(ConstantsXmlTudok.GeburtsMonat).ToList().ForEach(e => e.Value = "7");
+            xDoc.Descendants(ConstantsXmlTudok.StammdatenXmlTag).Elements(ConstantsXmlTudok.GeburtsTag).ToList().ForEach(e => e.Value = "1");
             return xDoc;
         }
 

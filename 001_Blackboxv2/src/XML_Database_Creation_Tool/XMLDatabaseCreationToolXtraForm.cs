@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using Blackbox.BusinessLogic.Constants;
 using Blackbox.Research;
 
 namespace Blackbox_v2.XML_Database_Creation_Tool
@@ -18,13 +19,13 @@ namespace Blackbox_v2.XML_Database_Creation_Tool
         /// </summary>
         public static void DatenbankErstellen(IEnumerable<string> tudokXmlDateien, string zielDatei)
         {
-            List<XElement> tudokXmls = tudokXmlDateien.Select(d => XDocument.Load(d).Element("Patienten")).ToList();
-            XDocument datenbank = new XDocument(new XElement("Tudok_Edium", new XAttribute("version", "1.0"),
-                new XElement("Tudok_InfoXML", tudokXmls.First().Element("InfoXML").Elements()),
-                new XElement("Patients", tudokXmls.SelectMany(x => x.Elements("Patient")).Select(p => new XElement("Patient",
-                    p.Element("Stammdaten"),
-                    new XElement("Tudok_Info", p.Elements("Fall")),
-                    new XElement("Edium_Info"))))));
+            List<XElement> tudokXmls = tudokXmlDateien.Select(d => XDocument.Load(d).Element(ConstantsXmlTudok.Patienten_ROOT_XmlTag)).ToList();
+            XDocument datenbank = new XDocument(new XElement(ConstantsXmlStudyCases.TAG_ROOT_TUDOK_EDIUM, new XAttribute(ConstantsXmlStudyCases.ATTR_VERSION, ConstantsXmlStudyCases.TUDOK_EDIUM_VERSION_XML),
+                new XElement(ConstantsXmlStudyCases.TAG_TUDOK_INFO_XML, tudokXmls.First().Element(ConstantsXmlTudok.InfoXMLXmlTag).Elements()),
+                new XElement("Patients", tudokXmls.SelectMany(x => x.Elements(ConstantsXmlTudok.PatientXmlTag)).Select(p => new XElement(ConstantsXmlTudok.PatientXmlTag,
+                    p.Element(ConstantsXmlTudok.StammdatenXmlTag),
+                    new XElement(ConstantsXmlStudyCases.TAG_TUDOK_INFO, p.Elements(ConstantsXmlTudok.FallXmlTag)),
+                    new XElement(ConstantsXmlStudyCases.TAG_EDIUM_Info))))));
             XMLAnonymisierungsToolXtraForm.XMLAnonymisieren(datenbank).Save(zielDatei);
         }
 
