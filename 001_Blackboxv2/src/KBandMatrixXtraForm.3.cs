@@ -547,6 +547,34 @@ namespace Blackbox_v2
         {
             FormUtilities.OpenWaitFormAndSetWaitCursor(this);
 
+            FillAndSelectActiveMatrixForm();
+
+            if (isIndividualFilterSelectedAtEQ())
+            {
+                EnableOrDisableFilter_atEQ(true);
+            }
+            else if (isZertGrundlageSelectedAtEQ())
+            {
+                EnableOrDisableFilter_atEQ(false);
+            }
+
+            FormUtilities.CloseWaitFormAndSetDefaultCursor();
+        }
+
+        private void btnFilterAktivieren_atEQ_Click(object sender, EventArgs e)
+        {
+            FormUtilities.OpenWaitFormAndSetWaitCursor(this);
+            // The selection is stored before the fill, as on the KB side; the Fill methods store
+            // it again.
+            AllInformationsDTO.FilterSelectionMatrix = GetFilterSelectionAtMatrix();
+
+            FillAndSelectActiveMatrixForm();
+
+            FormUtilities.CloseWaitFormAndSetDefaultCursor();
+        }
+
+        private void FillAndSelectActiveMatrixForm()
+        {
             // Unlike the KB side, only the view that is currently active gets refilled and
             // reopened. The other matrix views keep their data until they are opened again.
             if (isFormActive("MatrixEQXtraForm"))
@@ -569,17 +597,6 @@ namespace Blackbox_v2
                 FillKaplanMeierUnser();
                 selectKaplanMeier();
             }
-
-            if (isIndividualFilterSelectedAtEQ())
-            {
-                EnableOrDisableFilter_atEQ(true);
-            }
-            else if (isZertGrundlageSelectedAtEQ())
-            {
-                EnableOrDisableFilter_atEQ(false);
-            }
-
-            FormUtilities.CloseWaitFormAndSetDefaultCursor();
         }
 
         /// <summary>

@@ -433,6 +433,7 @@ namespace Blackbox_v2
             this.checkButtonKaplanMeier.Click += new System.EventHandler(this.checkButtonKaplanMeier_Click);
             this.checkButtonFehlerlisteMatrix.Click += new System.EventHandler(this.checkButtonFehlerlisteMatrix_Click);
             this.btnFilterAktivieren_atKB.Click += new System.EventHandler(this.btnFilterAktivieren_atKB_Click);
+            this.btnFilterAktivieren_atEQ.Click += new System.EventHandler(this.btnFilterAktivieren_atEQ_Click);
             this.chkZertGrundlage_atKB.CheckedChanged += new System.EventHandler(this.chkZertGrundlage_atKB_CheckedChanged);
             this.chkIndivFilter_atKB.CheckedChanged += new System.EventHandler(this.chkIndivFilter_atKB_CheckedChanged);
             this.dateEditKennzahlenJahrVon_atKB.EditValueChanged += new System.EventHandler(this.dateEditKennzahlenJahrVon_atKB_EditValueChanged);

@@ -210,6 +210,21 @@ namespace Blackbox.Tests
         }
 
         [Fact]
+        public void PatientWindow_ForACaseNumberNotInTheData_OpensWithoutARecord()
+        {
+            BerechneBeispiel();
+
+            Assert.Equal(new ulong[] { 100003, 100001 }, new PatientInfoService().GetAllPatientsBasedOnFallnummerList(new List<string> { "100003", "0", "100001" }).Select(f => f.FallNummer));
+            using (PatientenXtraForm form = new PatientenXtraForm("0"))
+            {
+                form.Show();
+                MyVGridControl akte = Finde<MyVGridControl>(form);
+                Assert.Empty(((DataTable)akte.DataSource).Rows);
+                Assert.Equal(string.Empty, akte.GetCellDisplayText(akte.Rows.First(r => r.Properties.FieldName == ConstantsDarm.FallnummerColumnName), akte.FocusedRecord));
+            }
+        }
+
+        [Fact]
         public void EdiumXML_ShowsTheSurveyOverview_AndADoubleClickOnACountListsItsCases()
         {
             DSPatientDarm ds = BerechneBeispiel();

@@ -6,6 +6,9 @@ using Blackbox.BusinessLogic;
 using Blackbox.BusinessLogic.Darm;
 using Blackbox_v2;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Xunit;
 
 namespace Blackbox.Tests
@@ -92,6 +95,31 @@ namespace Blackbox.Tests
             Assert.False(Control<CheckEdit>(workspace, "chkZertGrundlage_atKB").Checked);
             Assert.False(AllInformationsDTO.FilterSelectionKB.isRektumChecked);
             Assert.True(int.Parse(anzahlFaelle.Text) < anzahlAlle);
+            workspace.Dispose();
+            auswahl.Dispose();
+        }
+
+        [Fact]
+        public void IndividualMatrixFilter_ColonOnly_FilterAktivierenRefillsTheOpenMatrix()
+        {
+            BBMainXtraForm auswahl = ShowAuswahl(Path.Combine(DataDir, "tudok_sample.xml"), string.Empty);
+            KBandMatrixXtraForm workspace = LoadAndOpenWorkspace(auswahl);
+            Control<XtraTabControl>(workspace, "xtraTabControlKBandMatrix").SelectedTabPage = Control<XtraTabPage>(workspace, "xtraTabPageMatrix");
+            Control<CheckButton>(workspace, "checkButtonMatrixEQ").PerformClick();
+            Control<CheckEdit>(workspace, "chkIndivFilter_atEQ").Checked = true;
+            // The sum row of the open matrix's filter tab.
+            Func<string> anzahlPrimaerpatienten = () =>
+            {
+                GridView matrix = (GridView)Control<GridControl>(Application.OpenForms["MatrixEQXtraForm"], "gridControlMatrixDarmFilter").MainView;
+                return matrix.GetRowCellDisplayText(matrix.RowCount - 1, "AnzahlPrimaerpatienten");
+            };
+            Assert.Equal("1", anzahlPrimaerpatienten());
+
+            Control<CheckEdit>(workspace, "chkRektum_atEQ").Checked = false;
+            Control<SimpleButton>(workspace, "btnFilterAktivieren_atEQ").PerformClick();
+
+            Assert.False(AllInformationsDTO.FilterSelectionMatrix.isRektumChecked);
+            Assert.Equal("0", anzahlPrimaerpatienten());
             workspace.Dispose();
             auswahl.Dispose();
         }

@@ -29,6 +29,7 @@ namespace Blackbox.Tests
             AddFall(ds, 4, ValidationTests.Palliativ, "W", 1935, "praeM=M1A");
             AddFall(ds, 5, ValidationTests.Operativ, "M", 1960, "NotfallOderElektiveingriff=N;Grading=");
             ValidationTests.Validiere(ds, 2016);
+            AllInformationsDTO.DSPatDarm = ds;
             return ds;
         }
 
@@ -94,6 +95,15 @@ namespace Blackbox.Tests
             // 1 needs recurrences, which are not in the data.
             Assert.Equal(ConstantsKB.KennzahlType_CannotBeComputedWithBlackbox, GetKennzahl(ds, "01").KennzahlType);
             Assert.Equal(new[] { "", "", "" }, new[] { GetKennzahl(ds, "01").Zaehler, GetKennzahl(ds, "01").Nenner, GetKennzahl(ds, "01").Prozent });
+
+            // A year whose only KB primary case is faulty: the header rows still count it.
+            DSPatientDarm nurFehlerhaft = new DSPatientDarm();
+            AddFall(nurFehlerhaft, 5, ValidationTests.Operativ, "M", 1960, "NotfallOderElektiveingriff=N;Grading=");
+            ValidationTests.Validiere(nurFehlerhaft, 2016);
+            AllInformationsDTO.DSPatDarm = nurFehlerhaft;
+            service.FillKennzahlenbogen(nurFehlerhaft, service.GetKennzahlenbogenMitFaelle(InformationServiceKB.GetAllGoodFaelleForKB(nurFehlerhaft), new AuswahlInfo { Kennzahlenjahr = 2016 }));
+            Assert.Equal(new[] { "1", "0", "1", "0", "1" }, nurFehlerhaft.DTKennzahlenbogen.Take(5).Select(r => r.Zaehler));
+            Assert.Equal("0,00", nurFehlerhaft.DTKennzahlenbogen[5].Prozent);
         }
 
         [Fact]

@@ -1,8 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using Blackbox.BusinessLogic.Darm;
 using Blackbox.Entities.Darm;
 using Blackbox_v2;
 using Blackbox_v2.XML_Database_Creation_Tool;
@@ -24,21 +24,24 @@ namespace Blackbox.Tests
         }
 
         [Fact]
-        public void SchemaAnpassung_AddsTheElementToTheFirstAnamneseOfEachFall()
+        public void SchemaAnpassung_MakesAnOlderExportWithoutTheElementPassTheSchemaAndLoad()
         {
+            string tudokXsd = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLSchema", "tudok_darm.xsd");
+            string alt = TempXml("alt");
+            XDocument ohneElement = XDocument.Load(TudokSample);
+            ohneElement.Descendants("DKGPatientenfragebogen").Remove();
+            ohneElement.Save(alt);
             string ziel = TempXml("angepasst");
+            XMLValidator validator = new XMLValidator();
+            Assert.NotEqual(string.Empty, validator.IsXMLok(alt, tudokXsd).Item2);
 
-            XMLSchemaAnpassungToolXtraForm.XMLAnpassen(TudokSample, ziel);
+            XMLSchemaAnpassungToolXtraForm.XMLAnpassen(alt, ziel);
 
-            List<XElement> vorher = XDocument.Load(TudokSample).Descendants("Fall").ToList();
-            List<XElement> nachher = XDocument.Load(ziel).Descendants("Fall").ToList();
-            Assert.Equal(3, nachher.Count);
-            for (int i = 0; i < nachher.Count; i++)
-            {
-                XElement anamnese = nachher[i].Element("Anamnese");
-                Assert.Equal(vorher[i].Element("Anamnese").Elements().Count() + 1, anamnese.Elements().Count());
-                Assert.Equal("0", anamnese.Elements().Last(e => e.Name == "DKGPatientenfragebogen").Value);
-            }
+            Assert.Equal(Tuple.Create(string.Empty, string.Empty), validator.IsXMLok(ziel, tudokXsd));
+            DSPatientDarm ds = new XMLServiceDarm().LoadDataFromTudokXmlIntoDataset(ziel);
+            Assert.Equal(3, ds.Fall.Count);
+            Assert.All(ds.Fall, f => Assert.Equal("0", f.DKGPatientenfragebogen));
+            File.Delete(alt);
             File.Delete(ziel);
         }
 

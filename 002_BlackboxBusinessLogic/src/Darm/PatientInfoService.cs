@@ -13,11 +13,12 @@ namespace Blackbox.BusinessLogic.Darm
     public class PatientInfoService
     {
         /// <summary>
-        /// The cases of the loaded dataset in the order of the given case numbers.
+        /// The cases of the loaded dataset in the order of the given case numbers; a number that is
+        /// not in the dataset gives no case.
         /// </summary>
         public List<DSPatientDarm.FallRow> GetAllPatientsBasedOnFallnummerList(List<string> fallnummerList)
         {
-            return fallnummerList.Select(nr => AllInformationsDTO.DSPatDarm.Fall.First(f => f.FallNummer.ToString() == nr)).ToList();
+            return fallnummerList.Select(nr => AllInformationsDTO.DSPatDarm.Fall.FirstOrDefault(f => f.FallNummer.ToString() == nr)).Where(f => f != null).ToList();
         }
 
         /// <summary>

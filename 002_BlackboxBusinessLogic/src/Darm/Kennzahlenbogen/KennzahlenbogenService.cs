@@ -101,8 +101,7 @@ namespace Blackbox.BusinessLogic.Darm
         {
             KennzahlenbogenMitFaelle kbMitFaelle = new KennzahlenbogenMitFaelle();
             // The header rows count every KB primary case of the dataset, faulty and open ones included.
-            kbMitFaelle.PrimaerFaelle = faelle.FirstOrDefault()?.Table is DSPatientDarm.FallDataTable fallTable
-                ? fallTable.Where(f => !f.IsFallBadAtFirstValidationForKB).ToList() : new List<FallRow>();
+            kbMitFaelle.PrimaerFaelle = AllInformationsDTO.DSPatDarm.Fall.Where(f => !f.IsFallBadAtFirstValidationForKB).ToList();
             kbMitFaelle.NennerFaelle = KennzahlDefinitionen.ToDictionary(k => k.MyNr, k => faelle.Where(k.Nenner).ToList());
             kbMitFaelle.ZaehlerFaelle = KennzahlDefinitionen.ToDictionary(k => k.MyNr, k => kbMitFaelle.NennerFaelle[k.MyNr].Where(k.Zaehler).ToList());
             return kbMitFaelle;
