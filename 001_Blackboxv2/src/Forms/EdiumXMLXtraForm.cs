@@ -83,16 +83,24 @@ namespace Blackbox_v2.Forms
             {
                 // The folder name and each file name read the clock separately, so their stamps
                 // need not match.
-                var folderName = GetEDIUMExportFolderName();
-                var exportFolderPath = Path.Combine(folderPath, folderName);
-                if (!Directory.Exists(exportFolderPath))
+                try
                 {
-                    DirectoryInfo di = Directory.CreateDirectory(exportFolderPath);
-                }
+                    var folderName = GetEDIUMExportFolderName();
+                    var exportFolderPath = Path.Combine(folderPath, folderName);
+                    if (!Directory.Exists(exportFolderPath))
+                    {
+                        DirectoryInfo di = Directory.CreateDirectory(exportFolderPath);
+                    }
 
-                // Both files go into the same dated subfolder, with the XML written first.
-                ExportStudyCasesXML(this._DSPatientDarm, exportFolderPath);
-                ExportEdiumTeilnahmequoteExcel(exportFolderPath);
+                    // Both files go into the same dated subfolder, with the XML written first.
+                    ExportStudyCasesXML(this._DSPatientDarm, exportFolderPath);
+                    ExportEdiumTeilnahmequoteExcel(exportFolderPath);
+                }
+                catch
+                {
+                    FormUtilities.CloseWaitFormAndSetDefaultCursor();
+                    throw;
+                }
 
                 FormUtilities.CloseWaitFormAndSetDefaultCursor();
                 string caption = "Info";
