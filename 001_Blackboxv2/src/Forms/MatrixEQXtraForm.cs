@@ -247,19 +247,22 @@ namespace Blackbox_v2.Forms
 		{
 			// The literal must match the MatrixType value stored in the rows exactly. Any other
 			// spelling leaves the tab empty without an error.
-			this.gridControlMatrixDarmKolon.DataSource = dsPatDarm.DTMatrix.Where(r => r.MatrixType == "Kolon Matrix Type");
+			this.gridControlMatrixDarmKolon.DataMember = string.Empty;
+			this.gridControlMatrixDarmKolon.DataSource = dsPatDarm.DTMatrix.Where(r => r.MatrixType == "Kolon Matrix Type").ToList();
 			this.gridControlMatrixDarmKolon.RefreshDataSource();
 			LayoutUtilities.SetGridViewPropertiesForMatrixEQ(this.advBandedGridViewMatrixDarmKolon);
 			LayoutUtilities.SetBestHeaderHeight(this.advBandedGridViewMatrixDarmKolon);
 
-			this.gridControlMatrixDarmRektum.DataSource = dsPatDarm.DTMatrix.Where(r => r.MatrixType == "Rektum Matrix Type");
+			this.gridControlMatrixDarmRektum.DataMember = string.Empty;
+			this.gridControlMatrixDarmRektum.DataSource = dsPatDarm.DTMatrix.Where(r => r.MatrixType == "Rektum Matrix Type").ToList();
 			this.gridControlMatrixDarmRektum.RefreshDataSource();
 			LayoutUtilities.SetGridViewPropertiesForMatrixEQ(this.advBandedGridViewMatrixDarmRektum);
 			LayoutUtilities.SetBestHeaderHeight(this.advBandedGridViewMatrixDarmRektum);
 
 			// This grid reads DTMatrixFilter, not DTMatrix, so the filter tab never shows the
 			// colon or rectum rows.
-			this.gridControlMatrixDarmFilter.DataSource = dsPatDarm.DTMatrixFilter.Where(r => r.MatrixType == "Filter Matrix Type");
+			this.gridControlMatrixDarmFilter.DataMember = string.Empty;
+			this.gridControlMatrixDarmFilter.DataSource = dsPatDarm.DTMatrixFilter.Where(r => r.MatrixType == "Filter Matrix Type").ToList();
 
 			this.gridControlMatrixDarmFilter.RefreshDataSource();
 			LayoutUtilities.SetGridViewPropertiesForMatrixEQ(this.advBandedGridViewMatrixDarmFilter);
@@ -422,7 +425,7 @@ namespace Blackbox_v2.Forms
 			string focusedCellValueText = gridView.GetFocusedDisplayText();
 
 			//Orientierung am Start des zertifikatgrundlagejahres, da auch Pat. mit Ereignis im Folgejahr eingeschlossen sind
-			string checkedYear = gridView.GetRowCellValue(gridView.FocusedRowHandle, PropertyUtils.GetPropertyName<DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().JahrDerErstdiagnose)).ToString();
+			string checkedYear = Convert.ToString(gridView.GetRowCellValue(gridView.FocusedRowHandle, PropertyUtils.GetPropertyName<DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().JahrDerErstdiagnose)));
 
 			// "N/A" is not in the click list and is neither DFS nor OAS, so a click outside any
 			// column falls through both branches.
