@@ -187,6 +187,17 @@ namespace Blackbox.Tests
         }
 
         [Fact]
+        public void Filterfenster_UnderACultureOtherThanGermanOrBritish_LabelsTheAxisInEnglish()
+        {
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+
+            BBPlusFiltersXtraForm filter = OeffneFilterfenster();
+
+            XYDiagram diagram = (XYDiagram)Feld<ChartControl>(filter, "chartControlDFS").Diagram;
+            Assert.StartsWith("Years", diagram.AxisX.CustomLabels[0].Name);
+        }
+
+        [Fact]
         public void Filterfenster_DFSExport_WritesTheChartAsPdf()
         {
             BBPlusFiltersXtraForm filter = OeffneFilterfenster();

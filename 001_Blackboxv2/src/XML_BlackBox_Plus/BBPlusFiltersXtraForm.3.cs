@@ -515,15 +515,15 @@ namespace Blackbox_v2.XML_BlackBox_Plus
             // Labels are cleared first because each chart update adds its full set again.
             diagram.AxisX.CustomLabels.Clear();
 
-            // Only the de-DE and en-GB cultures add the label at index 0. The index-0 access below
-            // requires that one of them matched.
+            // The de-DE culture adds the German label at index 0 and every other culture the
+            // English one. The index-0 access below requires that label.
             string currentCulture = Utils.GetCurrentCulture();
 
             // X-Axis 0: labels under risk
             if (currentCulture == "de-DE")
                 diagram.AxisX.CustomLabels.Add(new CustomAxisLabel(String.Format("Jahre{0}{1}unter Risiko{2}Filter I: {3}{4}   Filter II: {5}{6}", Environment.NewLine, Environment.NewLine, Environment.NewLine,
                     unterRisikoDictFilter1[0], Environment.NewLine, unterRisikoDictFilter2[0], Environment.NewLine)));
-            else if (currentCulture == "en-GB")
+            else
                 diagram.AxisX.CustomLabels.Add(new CustomAxisLabel(String.Format("Years{0}{1} under risk{2}   Filter I: {3}{4}      Filter II: {5}{6}", Environment.NewLine, Environment.NewLine, Environment.NewLine,
                     unterRisikoDictFilter1[0], Environment.NewLine, unterRisikoDictFilter2[0], Environment.NewLine)));
 
