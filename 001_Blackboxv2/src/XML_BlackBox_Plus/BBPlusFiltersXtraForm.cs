@@ -5,6 +5,7 @@ using Blackbox.Research.BlackBoxPlus;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -369,7 +370,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         /// <param name="filter"></param>
         public void CheckAllGrundempfehlungenCheckboxenF1(Filter filter)
         {
-            foreach (CheckEdit item in this.Controls)
+            foreach (CheckEdit item in GetAllCheckEdits(this))
             {
                 string filterKey = item.Tag.ToString();
 
@@ -399,7 +400,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         /// <param name="filter"></param>
         public void CheckAllGrundempfehlungenCheckboxenF2(Filter filter)
         {
-            foreach (CheckEdit item in this.Controls)
+            foreach (CheckEdit item in GetAllCheckEdits(this))
             {
                 string filterKey = item.Tag.ToString();
 
@@ -554,6 +555,26 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         private void SetLabelText(TextEdit lc, string str)
         {
             lc.Text = str;
+        }
+
+        /// <summary>
+        /// Liefert alle CheckEdits unterhalb eines Controls
+        /// </summary>
+        /// <param name="parent"></param>
+        /// <returns></returns>
+        private static IEnumerable<CheckEdit> GetAllCheckEdits(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is CheckEdit)
+                {
+                    yield return (CheckEdit)child;
+                }
+                foreach (CheckEdit nested in GetAllCheckEdits(child))
+                {
+                    yield return nested;
+                }
+            }
         }
 
         /// <summary>
