@@ -134,6 +134,17 @@ namespace Blackbox.Tests
             Assert.Equal(new DateTime(2024, 3, 5), fall.DatumOperativeTumorentfernung);
             Assert.Equal(ds.Fall.Single(f => f.FallNummer == 100001).GetFollowUpRows().Length, fall.GetFollowUpRows().Length);
             Assert.NotEmpty(fall.PatientRow.GetSurveysRows());
+
+            // A later case of the same patient keeps the follow-up survey that lies a year after the first case.
+            DSPatientDarm.FallRow ersterFall = ds.Fall.Single(f => f.FallNummer == 100001);
+            DSPatientDarm.FallRow spaeterFall = ds.Fall.NewFallRow();
+            spaeterFall.ItemArray = ersterFall.ItemArray.Select((wert, i) => i == ds.Fall.ID_FallColumn.Ordinal ? null : wert).ToArray();
+            spaeterFall.FallNummer = 100009;
+            spaeterFall.FallDatum = ersterFall.FallDatum.AddYears(3);
+            ds.Fall.Rows.Add(spaeterFall);
+            new ResearchService().ComputeReseachFields(ds);
+            new XMLServiceDarm().ExportStudyCasesXml(datei, ds, true);
+            Assert.Contains(new DispatcherAuswahl().FillDarmPatientDatasetWithPatientData(datei).Surveys, s => s.SurveyID == 2);
             File.Delete(datei);
         }
 

@@ -244,10 +244,10 @@ namespace Blackbox.BusinessLogic.Darm.XML
                     // falldatum exists, date range 1 year + TOLERANZ is relevant for export
                     listOfFalldates.ForEach(theFalldatum =>
                     {
-                        // Each pass of the loop assigns res again rather than combining it with
-                        // the earlier result.
-                        res = theFalldatum.AddDays(yearDays - prePlus) <= survey.DateQuestioning &&
-                            survey.DateQuestioning <= theFalldatum.AddDays(yearDays + prePlus);
+                        // Each pass of the loop combines its result with the earlier one, so a
+                        // match with any case counts.
+                        res = res || (theFalldatum.AddDays(yearDays - prePlus) <= survey.DateQuestioning &&
+                            survey.DateQuestioning <= theFalldatum.AddDays(yearDays + prePlus));
                     });
                 }
             }
