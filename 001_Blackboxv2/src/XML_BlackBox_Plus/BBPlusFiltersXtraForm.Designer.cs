@@ -7,7 +7,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         #region Vom Komponenten-Designer generierter Code
 
         /// <summary>
-        /// Creates and places the controls that BBPlusFiltersXtraForm.2.cs to .5.cs use: the two cohort
+        /// Creates and places the controls that the other BBPlusFiltersXtraForm parts use: the two cohort
         /// columns (Filter I, Filter II) with one row per criterion, the buttons, and the DFS and OAS tabs.
         /// </summary>
         private void InitializeComponent()
