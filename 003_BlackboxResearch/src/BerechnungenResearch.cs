@@ -13,13 +13,10 @@ namespace Blackbox.Research
         public void SetZenturmSize(DSPatientDarm dsPatientDarm)
         {
             List<string> distinctRegNrs = dsPatientDarm.Fall.Select(f => f.RegNr).Distinct().ToList(); // get all regNr Entries
-            Dictionary<string, int> distinctRegNrCount_PatCount = new Dictionary<string, int>(); // this dictionary will store how many times a regNr appears -> results in intented patientcount
 
             foreach (string regNr in distinctRegNrs)
             {
                 int patCount = dsPatientDarm.Fall.Where(f => f.FallDatum.Year == AllInformations.GeneralInformation.Kennzahlenjahr).Where(f => f.RegNr == regNr).Count(); // count patientenzahlen
-
-                distinctRegNrCount_PatCount.Add(regNr, patCount);
 
                 string ZentrumSize = GetZentrumSizeString(patCount);                                                                                  // calculation based on pat Size
 
@@ -36,10 +33,8 @@ namespace Blackbox.Research
                 foreach (DSPatientDarm.FallRow row in aDSPatientDarm.Fall)
                 {
                     string regNrConstructed = GetRegNrConstructed(row.RegNr, row.HauptNebenStandort); // built from regNr and hauptNebenStandort, eg. 1
-                    ZentrumInfo zInfo = new ZentrumInfo(); // get for each patienten row, the Zeritrumsdata
-
                     XMLServiceDarm xmlServiceCall = new XMLServiceDarm();
-                    zInfo = xmlServiceCall.GetZentrumInforByRegNr(aZentrumInfoList, regNrConstructed);
+                    ZentrumInfo zInfo = xmlServiceCall.GetZentrumInforByRegNr(aZentrumInfoList, regNrConstructed); // get for each patienten row, the Zeritrumsdata
                     string region = GetRegion(zInfo);
 
                     row.Region = region;

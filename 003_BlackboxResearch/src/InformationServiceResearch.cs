@@ -116,8 +116,8 @@ namespace Blackbox.Research
             Func<Blackbox.Entities.Darm.DSPatientDarm.FallRow, bool> isFall_isMethode_Operativ_PalliativKurativ = f => BusinessLogic.CommonDarm.isOperativ(f) || BusinessLogic.CommonDarm.isPalliativ(f) || BusinessLogic.CommonDarm.isKurativ(f);
             Func<Blackbox.Entities.Darm.DSPatientDarm.FallRow, bool> isFall_isMethode_Endoskopisch_PalliativKurativ = f => BusinessLogic.CommonDarm.isEndoskopisch(f) || BusinessLogic.CommonDarm.isPalliativ(f) || BusinessLogic.CommonDarm.isKurativ(f);
             // With all four method boxes ticked, this accepts a case for which any of the four
-            // helpers returns true. It does not negate isKurativ.
-            Func<Blackbox.Entities.Darm.DSPatientDarm.FallRow, bool> isFall_isMethode_Operativ_Endoskopisch_Palliativ_KurativNicht = f => BusinessLogic.CommonDarm.isOperativ(f) || BusinessLogic.CommonDarm.isEndoskopisch(f) || BusinessLogic.CommonDarm.isPalliativ(f) || BusinessLogic.CommonDarm.isKurativ(f);
+            // helpers returns true.
+            Func<Blackbox.Entities.Darm.DSPatientDarm.FallRow, bool> isFall_isMethode_Operativ_Endoskopisch_Palliativ_Kurativ = f => BusinessLogic.CommonDarm.isOperativ(f) || BusinessLogic.CommonDarm.isEndoskopisch(f) || BusinessLogic.CommonDarm.isPalliativ(f) || BusinessLogic.CommonDarm.isKurativ(f);
             Func<Blackbox.Entities.Darm.DSPatientDarm.FallRow, bool> isFall_isNeoadjantTherapie_Ja = f => BusinessLogic.CommonDarm.IsNeoadjuvant(f);
             // The Nein predicate is the exact complement of IsNeoadjuvant. Every case that fails
             // the Ja test passes this one, including cases with no therapy data at all.
@@ -587,7 +587,7 @@ namespace Blackbox.Research
                 fs.isEndoskopischChecked == true &&
                 fs.isPalliativChecked == true &&
                 fs.isKurativChecked == true)
-                aListOfFilter.Add(isFall_isMethode_Operativ_Endoskopisch_Palliativ_KurativNicht);
+                aListOfFilter.Add(isFall_isMethode_Operativ_Endoskopisch_Palliativ_Kurativ);
 
             // Because the combined predicate below always returns true, ticking both boxes has the
             // same effect on the result as ticking neither. The only difference is that one more
