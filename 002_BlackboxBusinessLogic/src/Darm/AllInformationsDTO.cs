@@ -86,22 +86,21 @@ namespace Blackbox.BusinessLogic.Darm
         /// Starts false, so every reader sees research as not started until something sets
         /// IsResearchStarted. The property only wraps this field and adds no check.
         /// </summary>
-        private static bool val = false;
+        private static bool isResearchStarted = false;
         public static bool IsResearchStarted
         {
-            get { return val; }
-            set { val = value; }
+            get { return isResearchStarted; }
+            set { isResearchStarted = value; }
         }
 
         /// <summary>
-        /// Starts false. The field name differs from the property name, so search for
-        /// IsKMTestWerteExportAvailable when tracing who enables the export.
+        /// Starts false.
         /// </summary>
-        private static bool isTestKMValuesAvailable = false;
+        private static bool isKMTestWerteExportAvailable = false;
         public static bool IsKMTestWerteExportAvailable
         { 
-            get { return isTestKMValuesAvailable; }
-            set { isTestKMValuesAvailable = value; }
+            get { return isKMTestWerteExportAvailable; }
+            set { isKMTestWerteExportAvailable = value; }
         }
         public static CommandLineData CommandLineData { get; set; }
 

@@ -315,7 +315,7 @@ namespace Blackbox.BusinessLogic.Darm
                 string praeM = RTUtils.CStrErr(f.Descendants("Diagnose").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().praeM)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string praeMGK = CommonDarm.GetMtruncated(praeM);
                 string UICCorAJCCStageGroup = RTUtils.CStrErr(f.Descendants("Diagnose").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().UICCStadium)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
-                string AsynchroneBeh = RTUtils.CStrErr(f.Descendants("Diagnose").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().SynchroneBehandlungKolorektalerPrimaertumoren)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
+                string synchroneBehandlung = RTUtils.CStrErr(f.Descendants("Diagnose").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().SynchroneBehandlungKolorektalerPrimaertumoren)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string MRTBecken = RTUtils.CStrErr(f.Descendants("Diagnose").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().MRTBecken)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string CTBecken = RTUtils.CStrErr(f.Descendants("Diagnose").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().CTBecken)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string HeightFascia = RTUtils.CStrErr(f.Descendants("Diagnose").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().AbstandFaszie)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
@@ -331,7 +331,7 @@ namespace Blackbox.BusinessLogic.Darm
                 string ASAKlass = RTUtils.CStrErr(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().ASAKlassifikation)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 DateTime DateTumorEntfernung = Utils.FormatDateFromXML(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().DatumOperativeTumorentfernung)).FirstOrDefault());
                 string OPCodeEntfernung = RTUtils.CStrErr(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().OPSCodesChirurgischePrimaertherapie)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
-                string nofaal = RTUtils.CStrErr(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().NotfallOderElektiveingriff)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
+                string notfallOderElektiveingriff = RTUtils.CStrErr(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().NotfallOderElektiveingriff)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string NameErstoperateur = RTUtils.CStrErr(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().Erstoperateur)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string NameZweitoperateur = RTUtils.CStrErr(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().Zweitoperateur)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string IsAnastomoseVorhanden = RTUtils.CStrErr(f.Descendants("ChirurgischePrimaertherapie").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().AnastomoseDurchgefuehrt)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
@@ -363,7 +363,7 @@ namespace Blackbox.BusinessLogic.Darm
                 /*Postop*/
                 string PostOpDiscu = RTUtils.CStrErr(f.Descendants("PostoperativeTumorkonferenz").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().VorstellungPostoperativeTumorkonferenz)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string RecomendationPostOp = RTUtils.CStrErr(f.Descendants("PostoperativeTumorkonferenz").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().EmpfehlungPostoperativeTumorkonferenz)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
-                string Pathology_Primaertherapie = RTUtils.CStrErr(f.Descendants("Lebermetastasen").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().LebermetastasenVorhanden)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
+                string lebermetastasenVorhanden = RTUtils.CStrErr(f.Descendants("Lebermetastasen").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().LebermetastasenVorhanden)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string Lebermetastasen_Primaertherapie = RTUtils.CStrErr(f.Descendants("Lebermetastasen").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().LebermetastasenAusschliesslich)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string Durchgefuehrt_Leberresektion_Primaertherapie = RTUtils.CStrErr(f.Descendants("Lebermetastasen").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().PrimaereLebermetastasenresektion)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
                 string Bedingungen_Der_Leberresektion_Primaertherapie = RTUtils.CStrErr(f.Descendants("Lebermetastasen").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().BedingungenSenkundaereLebermetastasenresektion)).FirstOrDefault().Value.RemoveWhitespace().ToUpper());
@@ -452,7 +452,7 @@ namespace Blackbox.BusinessLogic.Darm
                     , /*praeMGK*/ praeMGK
                     , /*praeM*/ praeM
                     , /*UICCStadium*/ UICCorAJCCStageGroup
-                    , /*SynchroneBehandlungKolorektalerPrimaertumoren*/ AsynchroneBeh
+                    , /*SynchroneBehandlungKolorektalerPrimaertumoren*/ synchroneBehandlung
                     , /*MRTBecken*/ MRTBecken
                     , /*CTBecken*/ CTBecken
                     , /*AbstandFaszie*/ HeightFascia
@@ -468,7 +468,7 @@ namespace Blackbox.BusinessLogic.Darm
                     , /*ASAKlassifikation*/ ASAKlass
                     , /*DatumOperativeTumorentfernung*/ DateTumorEntfernung
                     , /*OPSCodesChirurgischePrimaertherapie*/ OPCodeEntfernung
-                    , /*Notfallopoderelektiver Eingriff*/ nofaal
+                    , /*Notfallopoderelektiver Eingriff*/ notfallOderElektiveingriff
                     , /*Erstoperateur*/ NameErstoperateur
                     , /*Zweitoperateur*/ NameZweitoperateur
                     , /*AnastomoseDurchgefuehrt*/ IsAnastomoseVorhanden
@@ -502,7 +502,7 @@ namespace Blackbox.BusinessLogic.Darm
                     , /*VorstellungPostoperativeTumorkonferenz*/ PostOpDiscu
                     , /*EmpfehlungPostoperativeTumorkonferenz*/ RecomendationPostOp
 
-                    , /*LebermetastasenVorhanden*/ Pathology_Primaertherapie
+                    , /*LebermetastasenVorhanden*/ lebermetastasenVorhanden
                     , /*LebermetastasenAusschliesslich*/ Lebermetastasen_Primaertherapie
                     , /*PrimaereLebermetastasenresektion*/ Durchgefuehrt_Leberresektion_Primaertherapie
                     , /*BedingungenSenkundaereLebermetastasenresektion*/ Bedingungen_Der_Leberresektion_Primaertherapie
@@ -588,24 +588,24 @@ namespace Blackbox.BusinessLogic.Darm
         /// Adds one follow-up row per FollowUp element, attached to the case registered under the
         /// FallNummer of its parent Fall. AddToFallTable must have run first.
         /// </summary>
-        private static void AddToFollowUpTable(DSPatientDarm localDSPatientDarm, IDictionary<string, DSPatientDarm.FallRow> FallFollowUEDIUMnnectionsList, IEnumerable<XElement> followUpElements)
+        private static void AddToFollowUpTable(DSPatientDarm localDSPatientDarm, IDictionary<string, DSPatientDarm.FallRow> FallFollowUpConnectionsList, IEnumerable<XElement> followUpElements)
 
         {
-            followUpElements.ForEach(fall =>
+            followUpElements.ForEach(followUp =>
             {
                 // All follow-up fields are read as direct children of FollowUp, and each must
                 // exist.
-                DateTime FollowUpDate = Utils.FormatDateFromXML(fall.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().DatumFollowUp)));
-                string FollowUpKey = fall.Parent.Element("Fallinfos").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().FallNummer)).FirstOrDefault().Value;
+                DateTime FollowUpDate = Utils.FormatDateFromXML(followUp.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().DatumFollowUp)));
+                string FollowUpKey = followUp.Parent.Element("Fallinfos").Elements(PropertyUtils.GetPropertyName((DSPatientDarm.FallDataTable r) => r.FirstOrDefault().FallNummer)).FirstOrDefault().Value;
                 DSPatientDarm.FollowUpDataTable table = localDSPatientDarm.FollowUp;
-                DSPatientDarm.FallRow fallrow = FallFollowUEDIUMnnectionsList[FollowUpKey];
+                DSPatientDarm.FallRow fallrow = FallFollowUpConnectionsList[FollowUpKey];
                 DateTime datumFollowUp = FollowUpDate;
-                string isRezL = RTUtils.CStrErr(fall.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().LokoregionaeresRezidiv)).Value.RemoveWhitespace().ToUpper());
-                string isRezLNL = RTUtils.CStrErr(fall.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().LymphknotenRezidiv)).Value.RemoveWhitespace().ToUpper());
-                string isRezF = RTUtils.CStrErr(fall.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().Fernmetastasen)).Value.RemoveWhitespace().ToUpper());
-                string isNewPrimaryTumor = RTUtils.CStrErr(fall.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().Zweittumor)).Value.RemoveWhitespace().ToUpper());
-                string isPatientDead = RTUtils.CStrErr(fall.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().Verstorben)).Value.RemoveWhitespace().ToUpper());
-                string fuSource = RTUtils.CStrErr(fall.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().QuelleFollowUp)).Value.RemoveWhitespace().ToUpper());
+                string isRezL = RTUtils.CStrErr(followUp.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().LokoregionaeresRezidiv)).Value.RemoveWhitespace().ToUpper());
+                string isRezLNL = RTUtils.CStrErr(followUp.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().LymphknotenRezidiv)).Value.RemoveWhitespace().ToUpper());
+                string isRezF = RTUtils.CStrErr(followUp.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().Fernmetastasen)).Value.RemoveWhitespace().ToUpper());
+                string isNewPrimaryTumor = RTUtils.CStrErr(followUp.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().Zweittumor)).Value.RemoveWhitespace().ToUpper());
+                string isPatientDead = RTUtils.CStrErr(followUp.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().Verstorben)).Value.RemoveWhitespace().ToUpper());
+                string fuSource = RTUtils.CStrErr(followUp.Element(PropertyUtils.GetPropertyName((DSPatientDarm.FollowUpDataTable r) => r.FirstOrDefault().QuelleFollowUp)).Value.RemoveWhitespace().ToUpper());
                 table.AddFollowUpRow(fallrow, datumFollowUp, isRezL, isRezLNL, isRezF, isNewPrimaryTumor, isPatientDead, fuSource);
             }
         );
@@ -721,9 +721,9 @@ namespace Blackbox.BusinessLogic.Darm
         /// Compares after removing whitespace and uppercasing both sides, so " ab 1" and "AB1"
         /// count as the same patient.
         /// </summary>
-        private static bool IsEdiumPatientInTudokuDataset(string patIdFromEDIUMWithPostXml, DSPatientDarm dsPat)
+        private static bool IsEdiumPatientInTudokuDataset(string patIdFromEdiumXml, DSPatientDarm dsPat)
         {
-            return dsPat.Patient.ToList().Exists(x => x.PatientID.RemoveWhitespace().ToUpper().Equals(patIdFromEDIUMWithPostXml.RemoveWhitespace().ToUpper()));
+            return dsPat.Patient.ToList().Exists(x => x.PatientID.RemoveWhitespace().ToUpper().Equals(patIdFromEdiumXml.RemoveWhitespace().ToUpper()));
         }
 
         /// <summary>
@@ -811,7 +811,7 @@ namespace Blackbox.BusinessLogic.Darm
                 }
 
                 int answer = RTUtils.CInt32ErrIfStrEmptyToMinusOneHundred(question.Element("Answer").Value.RemoveWhitespace().ToUpper());
-                DSPatientDarm.QuestionsRow result = dsPat.Questions.AddQuestionsRow(addedSurveyRow, section, sectionId, questionValue, isStoma, answer);
+                dsPat.Questions.AddQuestionsRow(addedSurveyRow, section, sectionId, questionValue, isStoma, answer);
 
 
             }
@@ -820,13 +820,13 @@ namespace Blackbox.BusinessLogic.Darm
 
         private static void FillScoresTable(DSPatientDarm dsPat, XElement survey, DSPatientDarm.SurveysRow addedSurveyRow)
         {
-            survey.Element("Scores").Elements("Score").ForEach(question =>
+            survey.Element("Scores").Elements("Score").ForEach(score =>
             {
-                string section = RTUtils.CStrErr(question.Element("Section").Attribute("name").Value.RemoveWhitespace().ToUpper());
-                int sectionId = RTUtils.CInt32ErrIfStrEmptyToMinusOneHundred(question.Element("Section").Value.RemoveWhitespace().ToUpper());
-                string scoreValue = RTUtils.CStrErr(question.Element("Value").Value.RemoveWhitespace().ToUpper());
+                string section = RTUtils.CStrErr(score.Element("Section").Attribute("name").Value.RemoveWhitespace().ToUpper());
+                int sectionId = RTUtils.CInt32ErrIfStrEmptyToMinusOneHundred(score.Element("Section").Value.RemoveWhitespace().ToUpper());
+                string scoreValue = RTUtils.CStrErr(score.Element("Value").Value.RemoveWhitespace().ToUpper());
 
-                DSPatientDarm.ScoresRow result = dsPat.Scores.AddScoresRow(addedSurveyRow, section, sectionId, scoreValue);
+                dsPat.Scores.AddScoresRow(addedSurveyRow, section, sectionId, scoreValue);
 
 
             }
@@ -845,8 +845,7 @@ namespace Blackbox.BusinessLogic.Darm
             else
             {
                 var existsScores = survey.Element("Scores").Elements("Score");
-                bool conatinsAtLeastOneItem = existsScores == null ? false : true;
-                return conatinsAtLeastOneItem;
+                return existsScores != null;
             }
         }
         /// <summary>
@@ -860,8 +859,7 @@ namespace Blackbox.BusinessLogic.Darm
             else
             {
                 var exists = survey.Element("Questions").Elements("Question");
-                bool conatinsAtLeastOneItem = exists == null ? false : true;
-                return conatinsAtLeastOneItem;
+                return exists != null;
             }
         }
 
@@ -1042,15 +1040,15 @@ namespace Blackbox.BusinessLogic.Darm
         /// Opens any existing file by name, and the system picks the program. A missing file is
         /// skipped without error.
         /// </summary>
-        public void StartProcess(string newExcelFilename)
+        public void StartProcess(string fileName)
         {
             using (Process newProcess = new Process())
                 try
                 {
                     // Check the file
-                    if (File.Exists(newExcelFilename))
+                    if (File.Exists(fileName))
                     {
-                        newProcess.StartInfo.FileName = @newExcelFilename;
+                        newProcess.StartInfo.FileName = @fileName;
                         newProcess.Start();
                     }
                 }

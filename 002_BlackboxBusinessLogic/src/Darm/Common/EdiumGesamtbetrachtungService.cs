@@ -166,13 +166,11 @@ namespace Blackbox.BusinessLogic.Darm.Common
 
             zeilenbezeichnung = CommonDarm.zbTeilnahmequotePre;
 
-            // The rates are already strings, so ToString on the year columns returns them
-            // unchanged.
             dSPatientDarm.DTGesamtbetrachtungEdiumXML.AddDTGesamtbetrachtungEdiumXMLRow(zeilenbezeichnung,
                 ediumFaelle.TeilnahmequotePre_CurrentYear,
-                ediumFaelle.TeilnahmequotePre_PreviousYear1.ToString(),
-                ediumFaelle.TeilnahmequotePre_PreviousYear2.ToString(),
-                ediumFaelle.TeilnahmequotePre_PreviousYear3.ToString(),
+                ediumFaelle.TeilnahmequotePre_PreviousYear1,
+                ediumFaelle.TeilnahmequotePre_PreviousYear2,
+                ediumFaelle.TeilnahmequotePre_PreviousYear3,
                 ediumFaelle.TeilnahmequotePre_OtherYears,
                 ediumFaelle.TeilnahmequotePre_NonDeterminable,
                 ediumFaelle.TeilnahmequotePre_Total);
@@ -205,9 +203,9 @@ namespace Blackbox.BusinessLogic.Darm.Common
 
             dSPatientDarm.DTGesamtbetrachtungEdiumXML.AddDTGesamtbetrachtungEdiumXMLRow(zeilenbezeichnung,
                 ediumFaelle.AnteilPrePost_CurrentYear,
-                ediumFaelle.AnteilPrePost_PreviousYear1.ToString(),
-                ediumFaelle.AnteilPrePost_PreviousYear2.ToString(),
-                ediumFaelle.AnteilPrePost_PreviousYear3.ToString(),
+                ediumFaelle.AnteilPrePost_PreviousYear1,
+                ediumFaelle.AnteilPrePost_PreviousYear2,
+                ediumFaelle.AnteilPrePost_PreviousYear3,
                 ediumFaelle.AnteilPrePost_OtherYears,
                 ediumFaelle.AnteilPrePost_NonDeterminable,
                 ediumFaelle.AnteilPrePost_Total);
@@ -473,11 +471,8 @@ namespace Blackbox.BusinessLogic.Darm.Common
             // The post-questionnaire must fall within one year after FallDatum, plus or minus 90
             // days, with both ends inclusive. For example, FallDatum 2020-03-01 gives a window
             // from 2020-12-01 to 2021-05-30.
-            int postMinus = -90;
-            int postPlus = 90;
-
             // GetPostSurveyDate is evaluated twice per case, once for each bound.
-            return falldatensaetzeMitPreFragebogen_Total.Where(f => (CommonDarm.isOperativ(f) || CommonDarm.isPalliativ(f)) && (f.FallDatum.AddYears(1).AddDays(postMinus) <= GetPostSurveyDate(f) && GetPostSurveyDate(f) <= f.FallDatum.AddYears(1).AddDays(postPlus))).ToList();
+            return falldatensaetzeMitPreFragebogen_Total.Where(f => (CommonDarm.isOperativ(f) || CommonDarm.isPalliativ(f)) && (f.FallDatum.AddYears(1).AddDays(-ConstantsDarm.PrePlus) <= GetPostSurveyDate(f) && GetPostSurveyDate(f) <= f.FallDatum.AddYears(1).AddDays(ConstantsDarm.PrePlus))).ToList();
         }
 
         private List<DSPatientDarm.FallRow> GetEdiumStudienpatietenMaximal_Total(List<DSPatientDarm.FallRow> tudokFalldatensaetzeInOrdnung_Total)
@@ -534,14 +529,12 @@ namespace Blackbox.BusinessLogic.Darm.Common
         {
             // Survey type 1 is used as the pre-treatment survey and type 2 as the post-treatment
             // survey in GetSurveyDate.
-            int preSurveyType = 1;
-            return CommonDarm.GetSurveyDate(theCase, preSurveyType);
+            return CommonDarm.GetSurveyDate(theCase, ConstantsDarm.PreSurveyId);
         }
         
         private DateTime GetPostSurveyDate(DSPatientDarm.FallRow theCase)
         {
-            int postSurveyType = 2;
-            return CommonDarm.GetSurveyDate(theCase, postSurveyType);
+            return CommonDarm.GetSurveyDate(theCase, ConstantsDarm.PostSurveyId);
         }
 
         private static string GetEdiumRegNr(DSPatientDarm dSPatientDarm)
@@ -588,10 +581,10 @@ namespace Blackbox.BusinessLogic.Darm.Common
         public static List<int> GetOtherYearListBasedOnKennzahlenjahr(int kennzahlenjahr)
         {
             List<int> lst = new List<int>();
-            int beginYearFrom = kennzahlenjahr - 1;
-            int beginYearTo = kennzahlenjahr - 5;
+            int lastYear = kennzahlenjahr - 1;
+            int firstYear = kennzahlenjahr - 5;
 
-            for (int y = beginYearTo; y <= beginYearFrom; y++)
+            for (int y = firstYear; y <= lastYear; y++)
                 lst.Add(y);
 
             lst.Sort();
@@ -607,16 +600,6 @@ namespace Blackbox.BusinessLogic.Darm.Common
         {
             DataTable dt = new DataTable();
             CommonService cs = new CommonService();
-
-            List<int> allIndicatorYearsForDropdown = CommonDarm.GetAllIndicatorYearsForDropdown();
-
-            // These strings and others are not used below. The lists come from the passed object.
-            string currentYear = allIndicatorYearsForDropdown[0].ToString();
-            string previousYear1 = allIndicatorYearsForDropdown[1].ToString();
-            string previousYear2 = allIndicatorYearsForDropdown[2].ToString();
-            string previousYear3 = allIndicatorYearsForDropdown[3].ToString();
-
-            string others = string.Format("{0} - {1}", (allIndicatorYearsForDropdown[0] - 5).ToString(), (allIndicatorYearsForDropdown[0] - 1).ToString());
 
             // Each year block returns immediately after its switch. The OtherYears and
             // NonDeterminable blocks fall through to the remaining checks, which cannot match the

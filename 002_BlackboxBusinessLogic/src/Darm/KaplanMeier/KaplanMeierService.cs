@@ -154,7 +154,7 @@ namespace Blackbox.BusinessLogic.Darm
                 var p = punkte[i];
                 int ri = punkte.Count - i;
                 ueberleben *= (ri - p.Ereignis) / (double)ri;
-                double wi = p.Ereignis == 0 || ri == p.Ereignis ? 0.0 : p.Ereignis / (double)(ri * (ri - p.Ereignis));
+                double wi = p.Ereignis == ConstantsKM.Zensiert || ri == p.Ereignis ? 0.0 : p.Ereignis / (double)(ri * (ri - p.Ereignis));
                 greenwoodSumme += wi;
                 double pi = 100.0 * ueberleben;
                 double zi = pi * pi * greenwoodSumme;

@@ -202,11 +202,11 @@ namespace Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus
 
             if (gender == "W")
             {
-                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age <= 49);
+                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age <= ConstantsDarm.ageLimit1);
             }
             else if (gender == "M")
             {
-                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age <= 49);
+                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age <= ConstantsDarm.ageLimit1);
             }
 
               return myList;
@@ -221,11 +221,11 @@ namespace Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus
 
             if (gender == "W")
                 {
-                    myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age <= 49);
+                    myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age <= ConstantsDarm.ageLimit1);
                 }
                 else if (gender == "M")
                 {
-                    myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age <= 49);
+                    myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age <= ConstantsDarm.ageLimit1);
 
                 }
     
@@ -244,11 +244,11 @@ namespace Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus
 
             if (gender == "W")
             {
-                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= 50 && fall.Age <= 69); 
+                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= ConstantsDarm.ageLimit2 && fall.Age <= ConstantsDarm.ageLimit3); 
             }
             else if (gender == "M")
             {
-                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= 50 && fall.Age <= 69);  
+                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= ConstantsDarm.ageLimit2 && fall.Age <= ConstantsDarm.ageLimit3);  
             }
 
              return myList;
@@ -263,11 +263,11 @@ namespace Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus
 
             if (gender == "W")
             {
-                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= 50 && fall.Age <= 69);
+                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= ConstantsDarm.ageLimit2 && fall.Age <= ConstantsDarm.ageLimit3);
             }
             else if (gender == "M")
             {
-                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= 50 && fall.Age <= 69);
+                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= ConstantsDarm.ageLimit2 && fall.Age <= ConstantsDarm.ageLimit3);
             }
 
              return myList;
@@ -285,11 +285,11 @@ namespace Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus
 
             if (gender == "W")
             {
-                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= 70);
+                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= ConstantsDarm.ageLimit4);
             }
             else if (gender == "M")
             {
-                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= 70);
+                myList = zaehlerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= ConstantsDarm.ageLimit4);
             }
 
             return myList;
@@ -304,11 +304,11 @@ namespace Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus
 
             if (gender == "W")
             {
-                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= 70);
+                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "W" && fall.Age >= ConstantsDarm.ageLimit4);
             }
             else if (gender == "M")
             {
-                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= 70);
+                myList = nennerFaelleList.FindAll(fall => fall.PatientRow.Geschlecht == "M" && fall.Age >= ConstantsDarm.ageLimit4);
             }
 
              return myList;
@@ -598,7 +598,7 @@ namespace Blackbox.BusinessLogic.Darm.KennzahlenbogenPlus
         {
             // Age < 70 is the same as ≤69 for whole-number ages. This keeps low risk inside the
             // two younger age bands.
-            return fall.Age < 70
+            return fall.Age < ConstantsDarm.ageLimit4
                    && (CommonDarm.isFallUICC1(fall) || CommonDarm.isFallUICC2(fall) || CommonDarm.isFallUICC3(fall))
                    && fall.RelevanteKrebsvorerkrankungen == "0";
 

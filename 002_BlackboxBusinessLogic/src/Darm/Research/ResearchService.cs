@@ -16,8 +16,6 @@ namespace Blackbox.BusinessLogic.Darm.Research
             bool ret = false;
             try
             {
-                PatientInfoService patientInfoService = new PatientInfoService();
-
                 // Clearing first makes each run rebuild the table, so calling this again leaves
                 // one follow-up row per case rather than duplicates.
                 dsPatients.ResearchFollowUp.Clear();
@@ -306,17 +304,17 @@ namespace Blackbox.BusinessLogic.Darm.Research
         /// </summary>
         private string GetQuelleSterbedatum(DSPatientDarm.FallRow f)
         {
-            string datum = string.Empty;
+            string quelle = string.Empty;
             DSPatientDarm.FollowUpRow[] lfup = f.GetFollowUpRows();
             if (lfup.Count() != 0)
             {
                 DSPatientDarm.FollowUpRow fup_lastVerstorben = lfup.LastOrDefault(fup => fup.DatumFollowUp != null && !Utils.isValueEmpty(fup.DatumFollowUp) && ConstantsDarm.VerstorbenValueList.Contains(fup.Verstorben) && !Utils.isValueEmpty(fup.Verstorben));
                 if (fup_lastVerstorben != null)
                 {
-                    datum = fup_lastVerstorben != null ? fup_lastVerstorben.QuelleFollowUp : string.Empty;
+                    quelle = fup_lastVerstorben != null ? fup_lastVerstorben.QuelleFollowUp : string.Empty;
                 }
             }
-            return datum;
+            return quelle;
         }
 
         private string GetTodesursache(DSPatientDarm.FallRow f)

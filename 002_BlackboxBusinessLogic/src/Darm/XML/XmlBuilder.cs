@@ -214,7 +214,7 @@ namespace Blackbox.BusinessLogic.Darm.XML
         /// </summary>
         private static bool isResearchEdiumPreSurvey(DSPatientDarm.SurveysRow survey)
         {
-            return survey.SurveyID == 1;
+            return survey.SurveyID == ConstantsDarm.PreSurveyId;
         }
 
         /// <summary>
@@ -227,12 +227,7 @@ namespace Blackbox.BusinessLogic.Darm.XML
         {
             var res = false;
 
-            // One year of 365 days is used, with no adjustment for leap years.
-            int yearDays = 365;
-            // Tolerance in days on each side of the one-year mark.
-            int prePlus = 90;
-
-            if (survey.SurveyID == 2)
+            if (survey.SurveyID == ConstantsDarm.PostSurveyId)
             {
                 // there is a postsurvey
                 if (!Utils.isValueEmpty(survey.DateQuestioning))
@@ -246,8 +241,8 @@ namespace Blackbox.BusinessLogic.Darm.XML
                     {
                         // Each pass of the loop combines its result with the earlier one, so a
                         // match with any case counts.
-                        res = res || (theFalldatum.AddDays(yearDays - prePlus) <= survey.DateQuestioning &&
-                            survey.DateQuestioning <= theFalldatum.AddDays(yearDays + prePlus));
+                        res = res || (theFalldatum.AddDays(ConstantsDarm.YearDays - ConstantsDarm.PrePlus) <= survey.DateQuestioning &&
+                            survey.DateQuestioning <= theFalldatum.AddDays(ConstantsDarm.YearDays + ConstantsDarm.PrePlus));
                     });
                 }
             }
@@ -386,19 +381,19 @@ namespace Blackbox.BusinessLogic.Darm.XML
         /// <summary>
         /// Only the birth year comes from the data.
         /// </summary>
-        private void WriteStammdaten(XmlWriter writer, DSPatientDarm.PatientRow dsPat)
+        private void WriteStammdaten(XmlWriter writer, DSPatientDarm.PatientRow pat)
         {
             writer.WriteStartElement("Stammdaten");
 
-            writer.WriteElementString("PatientID", dsPat.PatientID);
-            writer.WriteElementString("GeburtsJahr", dsPat.GeburtsJahr.ToString());
+            writer.WriteElementString("PatientID", pat.PatientID);
+            writer.WriteElementString("GeburtsJahr", pat.GeburtsJahr.ToString());
             // The birth month and day are always the fixed values 7 and 1, whatever the patient's
             // data holds.
             writer.WriteElementString("GeburtsMonat", "7");
             writer.WriteElementString("GeburtsTag", "1");
-            writer.WriteElementString("Geschlecht", dsPat.Geschlecht);
-            writer.WriteElementString("EinwilligungTumordoku", dsPat.EinwilligungTumordoku);
-            writer.WriteElementString("EinwilligungExterneStelle", dsPat.EinwilligungExterneStelle);
+            writer.WriteElementString("Geschlecht", pat.Geschlecht);
+            writer.WriteElementString("EinwilligungTumordoku", pat.EinwilligungTumordoku);
+            writer.WriteElementString("EinwilligungExterneStelle", pat.EinwilligungExterneStelle);
 
             writer.WriteEndElement(); // Ending the Stammdaten element
         }
@@ -462,8 +457,7 @@ namespace Blackbox.BusinessLogic.Darm.XML
         {
             writer.WriteStartElement("ResearchTNM");
 
-            // ResearchTNM is converted with ToString, so its text form depends on the column type.
-            writer.WriteElementString("MassgeblichesTNM", fall.ResearchTNM.ToString());
+            writer.WriteElementString("MassgeblichesTNM", fall.ResearchTNM);
 
             writer.WriteEndElement(); // Ending the ResearchTNM element
         }
@@ -670,22 +664,22 @@ namespace Blackbox.BusinessLogic.Darm.XML
             writer.WriteStartElement("ResearchFollowUp");
 
             writer.WriteElementString("LetztesDatumtumorfrei", Utils.FormatDateForXMLExport(rfp.LetztesDatumtumorfrei));
-            writer.WriteElementString("QuelleLetztesDatumtumorfrei", rfp.QuelleLetztesDatumtumorfrei.ToString());
+            writer.WriteElementString("QuelleLetztesDatumtumorfrei", rfp.QuelleLetztesDatumtumorfrei);
             writer.WriteElementString("LetztesDatumlebend", Utils.FormatDateForXMLExport(rfp.LetztesDatumlebend));
-            writer.WriteElementString("QuelleLetztesDatumlebend", rfp.QuelleLetztesDatumlebend.ToString());
+            writer.WriteElementString("QuelleLetztesDatumlebend", rfp.QuelleLetztesDatumlebend);
             writer.WriteElementString("DatumlokoregionaeresRezidiv", Utils.FormatDateForXMLExport(rfp.DatumlokoregionaeresRezidiv));
             // The property name on the row differs in spelling from the element name. The element
             // name is the one the XML output uses.
-            writer.WriteElementString("QuelleDatumlokoregionaeresRezidiv", rfp.QuelleDatumlokoregionäresRezidiv.ToString());
+            writer.WriteElementString("QuelleDatumlokoregionaeresRezidiv", rfp.QuelleDatumlokoregionäresRezidiv);
             writer.WriteElementString("DatumLymphknotenrezidiv", Utils.FormatDateForXMLExport(rfp.DatumLymphknotenrezidiv));
-            writer.WriteElementString("QuelleDatumLymphknotenrezidiv", rfp.QuelleDatumLymphknotenrezidiv.ToString());
+            writer.WriteElementString("QuelleDatumLymphknotenrezidiv", rfp.QuelleDatumLymphknotenrezidiv);
             writer.WriteElementString("DatumFernmetastase", Utils.FormatDateForXMLExport(rfp.DatumFernmetastase));
-            writer.WriteElementString("QuelleDatumFernmetastase", rfp.QuelleDatumFernmetastase.ToString());
+            writer.WriteElementString("QuelleDatumFernmetastase", rfp.QuelleDatumFernmetastase);
             writer.WriteElementString("DatumZweittumor", Utils.FormatDateForXMLExport(rfp.DatumZweittumor));
-            writer.WriteElementString("QuelleDatumZweittumor", rfp.QuelleDatumZweittumor.ToString());
+            writer.WriteElementString("QuelleDatumZweittumor", rfp.QuelleDatumZweittumor);
             writer.WriteElementString("Sterbedatum", Utils.FormatDateForXMLExport(rfp.Sterbedatum));
-            writer.WriteElementString("QuelleSterbedatum", rfp.QuelleSterbedatum.ToString());
-            writer.WriteElementString("Todesursache", rfp.Todesursache.ToString());
+            writer.WriteElementString("QuelleSterbedatum", rfp.QuelleSterbedatum);
+            writer.WriteElementString("Todesursache", rfp.Todesursache);
 
             writer.WriteEndElement(); // Ending the ResearchFollowUp element
         }
