@@ -94,9 +94,9 @@ namespace Blackbox_v2
             SplashScreenManager.ShowForm(this, typeof(WaitFormStandard), true, true, false);
             var orginalCursor = this.Cursor;
             this.Cursor = Cursors.WaitCursor;
-            var databaseToolView = new XMLSchemaAnpassungToolXtraForm();
-            databaseToolView.Show();
-            databaseToolView.TopMost = true;
+            var schemaToolView = new XMLSchemaAnpassungToolXtraForm();
+            schemaToolView.Show();
+            schemaToolView.TopMost = true;
 
             this.Cursor = orginalCursor;
             SplashScreenManager.CloseForm(false);

@@ -40,7 +40,7 @@ namespace Blackbox_v2
             GridControl grid = view.GridControl;
 
             // EditorHelper is a non-public property read by reflection; if it is renamed or
-            // removed, the lookup yields null and line 48 throws.
+            // removed, the lookup yields null and the GetValue call below throws.
             PropertyInfo editorHelperInfo = grid.GetType().GetProperty("EditorHelper", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic);
 
             GridEditorContainerHelper helper = editorHelperInfo.GetValue(grid, null) as GridEditorContainerHelper;

@@ -25,9 +25,8 @@ namespace Blackbox_v2
         }
         public ZentrumInfo getZentrumInfoByRegNr(List<ZentrumInfo> zentrumInfoList, string aSelectedRegNr)
         {
-            ZentrumInfo zentrumInfo = new ZentrumInfo();
             XMLServiceDarm _xmlServiceDarm = new XMLServiceDarm();
-            zentrumInfo = _xmlServiceDarm.GetZentrumInforByRegNr(zentrumInfoList, aSelectedRegNr);
+            ZentrumInfo zentrumInfo = _xmlServiceDarm.GetZentrumInforByRegNr(zentrumInfoList, aSelectedRegNr);
             return zentrumInfo;
         }
         public Dictionary<int, string> GetKennzahlenjahrCmbItems()
@@ -63,10 +62,10 @@ namespace Blackbox_v2
             int firstYear = DateTime.Now.Year - 1;
             // Year 1 is DateTime.MinValue, an unset date. Those cases are excluded so they can
             // never become the earliest year.
-            List<DSPatientDarm.FallRow> falls_DatenbankJahrGleicheJahr = dSPatientDarm.Fall.Where(f => f.FallDatum.Year > DateTime.MinValue.Year).ToList();
+            List<DSPatientDarm.FallRow> faelleMitFalldatum = dSPatientDarm.Fall.Where(f => f.FallDatum.Year > DateTime.MinValue.Year).ToList();
 
-            if (falls_DatenbankJahrGleicheJahr.Count > 0)
-                firstYear = falls_DatenbankJahrGleicheJahr.Min(r => r.FallDatum.Year);
+            if (faelleMitFalldatum.Count > 0)
+                firstYear = faelleMitFalldatum.Min(r => r.FallDatum.Year);
             return firstYear;
         }
         public DateTime GetDatumXML(DSPatientDarm dsPatDarm)
@@ -77,15 +76,13 @@ namespace Blackbox_v2
         }
         public OperationResult LoadDataFromTudokXml(string anXmlFilename)
         {
-            DSPatientDarm dsPatDarm;
             XMLServiceDarm _xmlServiceDarm;
 
             try
             {
-                dsPatDarm = new DSPatientDarm();
                 _xmlServiceDarm = new XMLServiceDarm();
 
-                dsPatDarm = _xmlServiceDarm.LoadDataFromTudokXmlIntoDataset(anXmlFilename);
+                DSPatientDarm dsPatDarm = _xmlServiceDarm.LoadDataFromTudokXmlIntoDataset(anXmlFilename);
 
                 // The dataset is published only after loading succeeds. If loading throws, the
                 // previously loaded dataset stays in place.
@@ -184,8 +181,8 @@ namespace Blackbox_v2
                     false,
                     true,
                     true,
-                    0,
-                    120,
+                    ConstantsDarm.AlterBeiErstdiagnose_Default_Von,
+                    ConstantsDarm.AlterBeiErstdiagnose_Default_Bis,
                     "Filter Matrix Type");
             AllInformationsDTO.ToDoListeMatrixZertGrundlage = toDoListeMatrixService.GetToDoListeMatrixFilter(dSPatientDarm, filter);
             // The filter variant starts out as the default result.
@@ -217,8 +214,8 @@ namespace Blackbox_v2
                 false,
                 true,
                 true,
-                0,
-                120,
+                ConstantsDarm.AlterBeiErstdiagnose_Default_Von,
+                ConstantsDarm.AlterBeiErstdiagnose_Default_Bis,
                 "Kolon Matrix Type");
             var filterListKolon = InformationServiceKaplanMeier.GetFilterListAtMatrix(filterKolon);
             AllInformationsDTO.MatrixMitFaelleZertGrundlageKolon = InformationServiceMatrixDarm.GetMatrixMitFaelleBasedOnFilter(AllInformationsDTO.MatrixMitFaelleDefault, filterListKolon);
@@ -238,8 +235,8 @@ namespace Blackbox_v2
                 false,
                 true,
                 true,
-                0,
-                120,
+                ConstantsDarm.AlterBeiErstdiagnose_Default_Von,
+                ConstantsDarm.AlterBeiErstdiagnose_Default_Bis,
                 "Rektum Matrix Type");
             var filterListRektum = InformationServiceKaplanMeier.GetFilterListAtMatrix(filterRektum);
             AllInformationsDTO.MatrixMitFaelleZertGrundlageRektum = InformationServiceMatrixDarm.GetMatrixMitFaelleBasedOnFilter(AllInformationsDTO.MatrixMitFaelleDefault, filterListRektum);
@@ -286,8 +283,8 @@ namespace Blackbox_v2
                         true,
                         true,
                         true,
-                        0,
-                        120,
+                        ConstantsDarm.AlterBeiErstdiagnose_Default_Von,
+                        ConstantsDarm.AlterBeiErstdiagnose_Default_Bis,
                         "Filter Matrix Type");
             AllInformationsDTO.FallubersichtMatrixMitFaelleZertGrundlage = InformationServiceMatrixDarm.GetFallubersichtMatrixMitFaelleBasedOnFilter(
                 AllInformationsDTO.FallubersichtMatrixMitFaelleAllDefault, filter, AllInformationsDTO.ToDoListeMatrixZertGrundlage);
@@ -314,8 +311,8 @@ namespace Blackbox_v2
             AllInformationsDTO.KennzahlenbogenMitFaelleFilter = AllInformationsDTO.KennzahlenbogenMitFaelleDefault;
 
             //get faelle for KB for ZertGrundlage
-            List<DSPatientDarm.FallRow> faelleForKBphat = InformationServiceKB.GetAllGoodFaelleForKBdieAbgeschlossenSind(dSPatientDarm);
-            AllInformationsDTO.KennzahlenbogenMitFaelleZertGrundlage = kennzahlenbogenService.GetKennzahlenbogenMitFaelle(faelleForKBphat, aInfo);
+            List<DSPatientDarm.FallRow> abgeschlosseneFaelleForKB = InformationServiceKB.GetAllGoodFaelleForKBdieAbgeschlossenSind(dSPatientDarm);
+            AllInformationsDTO.KennzahlenbogenMitFaelleZertGrundlage = kennzahlenbogenService.GetKennzahlenbogenMitFaelle(abgeschlosseneFaelleForKB, aInfo);
 
             // The sheet is filled with the ZertGrundlage result, not the default.
             kennzahlenbogenService.FillKennzahlenbogen(dSPatientDarm, AllInformationsDTO.KennzahlenbogenMitFaelleZertGrundlage);

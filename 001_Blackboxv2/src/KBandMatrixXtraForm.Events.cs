@@ -44,8 +44,8 @@ namespace Blackbox_v2 {
             chkNurAbgeschlosseneJa_atEQ.Checked = true;
             chkNurAbgeschlosseneNein_atEQ.Checked = true;
 
-            txtAlterVon_atEQ.EditValue = 0;
-            txtAlterBis_atEQ.EditValue = 120;
+            txtAlterVon_atEQ.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Von;
+            txtAlterBis_atEQ.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Bis;
         }
 
         /// <summary>
@@ -273,8 +273,8 @@ namespace Blackbox_v2 {
         }
 
         private static void setFontRegular(DevExpress.XtraEditors.CheckButton aCheckButton) {
-            System.Drawing.Font FontBold = new System.Drawing.Font(aCheckButton.Font, System.Drawing.FontStyle.Regular);
-            aCheckButton.Appearance.Font = FontBold;
+            System.Drawing.Font FontRegular = new System.Drawing.Font(aCheckButton.Font, System.Drawing.FontStyle.Regular);
+            aCheckButton.Appearance.Font = FontRegular;
         }
 
         #endregion

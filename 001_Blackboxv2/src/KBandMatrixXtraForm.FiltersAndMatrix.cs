@@ -620,7 +620,7 @@ namespace Blackbox_v2
             VerifyIfAlterVonGreaterThanBis(txtAlterVon_atEQ, txtAlterBis_atEQ);
         }
 
-        private void ShowErrorMsgWhenVonIsGreaterThanBisAtBeobachgungsYear()
+        private void ShowErrorMsgWhenAlterVonIsGreaterThanBis()
         {
             string strMessage = "Inkorrekte Altersspanne";
             string strTitle = "Inkorrekte Altersspanne";

@@ -32,8 +32,8 @@ namespace Blackbox_v2
         {
             if (RTUtils.CInt32Err(txtVon.EditValue) > RTUtils.CInt32Err(txtBis.EditValue))
             {
-                ShowErrorMsgWhenVonIsGreaterThanBisAtBeobachgungsYear();
-                txtBis.EditValue = 120;
+                ShowErrorMsgWhenAlterVonIsGreaterThanBis();
+                txtBis.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Bis;
             }
         }
 

@@ -293,9 +293,9 @@ namespace Blackbox_v2
             EnableOrDisableFilter_atKB(false);
             EnableOrDisableFilter_atEQ(false);
 
-            PatientenService patPatenService = new PatientenService();
+            PatientenService patientenService = new PatientenService();
             // The patient grid is bound once, here, to a table built from the unfiltered dataset.
-            gridControlPatienten.DataSource = patPatenService.GetPatientsDatatable(dsPatDarm);
+            gridControlPatienten.DataSource = patientenService.GetPatientsDatatable(dsPatDarm);
             LayoutUtilities.SetGridViewPropertiesForPatientsTab(gridViewPatienten);
 
             // Filled before it is selected, so the first view already has its content.
@@ -425,8 +425,8 @@ namespace Blackbox_v2
                 false,
                 true,
                 true,
-                0,
-                120,
+                ConstantsDarm.AlterBeiErstdiagnose_Default_Von,
+                ConstantsDarm.AlterBeiErstdiagnose_Default_Bis,
                 "Filter Matrix Type");
 
             var funcList = InformationServiceKaplanMeier.GetFilterListAtMatrix(filterSelectionEQ);
@@ -491,10 +491,10 @@ namespace Blackbox_v2
             chkNurAbgeschlosseneJa_atKB.Checked = true;
             chkNurAbgeschlosseneNein_atKB.Checked = true;
             // Spin edits
-            txtAlterVon_atKB.EditValue = 0;
+            txtAlterVon_atKB.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Von;
             // 0 to 120 matches the age range of the fixed certification-basis filter for the
             // matrix.
-            txtAlterBis_atKB.EditValue = 120;
+            txtAlterBis_atKB.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Bis;
         }
 
 

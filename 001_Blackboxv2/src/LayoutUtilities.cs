@@ -95,8 +95,8 @@ namespace Blackbox_v2
         {
             aGridview.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
             aGridview.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
-            ((ColumnViewOptionsBehavior)aGridview.OptionsBehavior).Editable = false;
-            ((ColumnViewOptionsBehavior)aGridview.OptionsBehavior).ReadOnly = false;
+            aGridview.OptionsBehavior.Editable = false;
+            aGridview.OptionsBehavior.ReadOnly = false;
             aGridview.OptionsCustomization.AllowFilter = false;
             aGridview.OptionsCustomization.AllowQuickHideColumns = false;
             aGridview.OptionsCustomization.AllowGroup = false;
@@ -136,8 +136,8 @@ namespace Blackbox_v2
             aGridview.BestFitColumns();
             aGridview.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
             aGridview.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
-            ((ColumnViewOptionsBehavior)aGridview.OptionsBehavior).Editable = false;
-            ((ColumnViewOptionsBehavior)aGridview.OptionsBehavior).ReadOnly = false;
+            aGridview.OptionsBehavior.Editable = false;
+            aGridview.OptionsBehavior.ReadOnly = false;
             aGridview.OptionsCustomization.AllowQuickHideColumns = false;
             aGridview.OptionsView.ColumnAutoWidth = true;
             aGridview.OptionsView.RowAutoHeight = true;
@@ -205,14 +205,14 @@ namespace Blackbox_v2
             string nennerColName = dsPatDarm.DTKennzahlenbogen.NennerColumn.ColumnName;
             string prozentColName = dsPatDarm.DTKennzahlenbogen.ProzentColumn.ColumnName;
 
-            foreach (DSPatientDarm.DTKennzahlenbogenRow kennzahlBine in dsPatDarm.DTKennzahlenbogen)
+            foreach (DSPatientDarm.DTKennzahlenbogenRow kennzahlRow in dsPatDarm.DTKennzahlenbogen)
             {
-                int kennzahlBineIndex = dsPatDarm.DTKennzahlenbogen.Rows.IndexOf(kennzahlBine);
+                int kennzahlRowIndex = dsPatDarm.DTKennzahlenbogen.Rows.IndexOf(kennzahlRow);
                 // This test comes first, so such a row greys Zaehler, Nenner and Prozent even if
                 // its number is also in OnlyAnzahlIsComputedKennzahlList.
-                if (kennzahlBine.KennzahlType == "It cannot Be Computed With Blackbox")
+                if (kennzahlRow.KennzahlType == "It cannot Be Computed With Blackbox")
                 {
-                    if (e.RowHandle == kennzahlBineIndex)
+                    if (e.RowHandle == kennzahlRowIndex)
                     {
                         if (e.Column.FieldName == zaehlerColName || e.Column.FieldName == nennerColName || e.Column.FieldName == prozentColName)
                         {
@@ -220,9 +220,9 @@ namespace Blackbox_v2
                         }
                     }
                 }
-                else if (ConstantsKB.OnlyAnzahlIsComputedKennzahlList.Contains(kennzahlBine.myKennzahlNummer))
+                else if (ConstantsKB.OnlyAnzahlIsComputedKennzahlList.Contains(kennzahlRow.myKennzahlNummer))
                 {
-                    if (e.RowHandle == kennzahlBineIndex)
+                    if (e.RowHandle == kennzahlRowIndex)
                     {
                         // For these numbers only the count is computed, so Zaehler keeps its
                         // colour and only Nenner and Prozent turn grey.
@@ -241,7 +241,7 @@ namespace Blackbox_v2
         }
 
 
-        #region no longer called
+        #region not called
 
         /// <summary>
         /// Obsolete with error set to true, so any call fails to compile. Rows are located by Nr
@@ -257,23 +257,23 @@ namespace Blackbox_v2
             string prozentColName = aDTKennzahlenbogenDarm.ProzentColumn.ColumnName;
             string nrColName = aDTKennzahlenbogenDarm.NrColumn.ColumnName;
 
-            foreach (DSPatientDarm.DTKennzahlenbogenRow kennzahlBine in aDTKennzahlenbogenDarm)
+            foreach (DSPatientDarm.DTKennzahlenbogenRow kennzahlRow in aDTKennzahlenbogenDarm)
             {
-                int kennzahlBineIndex = view.LocateByDisplayText(0, view.Columns[nrColName], kennzahlBine.Nr);
-                if (kennzahlBine.KennzahlType == "It can be Computed Only With Blackbox"
-                    || kennzahlBine.KennzahlType == "Regular Kennzahl"
-                    || kennzahlBine.KennzahlType == "Optional, not necesarry in 2013"
+                int kennzahlRowIndex = view.LocateByDisplayText(0, view.Columns[nrColName], kennzahlRow.Nr);
+                if (kennzahlRow.KennzahlType == "It can be Computed Only With Blackbox"
+                    || kennzahlRow.KennzahlType == "Regular Kennzahl"
+                    || kennzahlRow.KennzahlType == "Optional, not necesarry in 2013"
                     )
                 {
-                    if (e.RowHandle == kennzahlBineIndex)
+                    if (e.RowHandle == kennzahlRowIndex)
                     {
                         if (e.Column.FieldName == zaehlerColName || e.Column.FieldName == nennerColName || e.Column.FieldName == prozentColName)
                         {
                             string strProzent = view.GetRowCellDisplayText(e.RowHandle, view.Columns[prozentColName]);
                             decimal decProzent = Utils.convertGermanStringToDecimal(strProzent);
-                            bool hasZeroOverZeroND = kennzahlBine.hasZeroOverZeroNDRule;
+                            bool hasZeroOverZeroND = kennzahlRow.hasZeroOverZeroNDRule;
 
-                            ColorEachRowBasedOnSollvorgabe(e, view, zaehlerColName, kennzahlBine, kennzahlBineIndex, strProzent, decProzent, hasZeroOverZeroND);
+                            ColorEachRowBasedOnSollvorgabe(e, view, zaehlerColName, kennzahlRow, kennzahlRowIndex, strProzent, decProzent, hasZeroOverZeroND);
                         }
                     }
                 }
@@ -348,13 +348,13 @@ namespace Blackbox_v2
                 case "13":            // M-Klassifikation
                     // "13" and "14" judge the Zaehler text, not the percentage, against 30 and 20.
                     // The 0 to 100 range check in ColorKennzahl still applies to that count.
-                    string k13Nenner = view.GetRowCellDisplayText(e.RowHandle, view.Columns[zaehlerColName]);
-                    ColorKennzahl("ThereIsASollvorgabe", k13Nenner, ">=", 30M, e, rowHandle, hasZeroOverZeroNDRule);
+                    string k13Zaehler = view.GetRowCellDisplayText(e.RowHandle, view.Columns[zaehlerColName]);
+                    ColorKennzahl("ThereIsASollvorgabe", k13Zaehler, ">=", 30M, e, rowHandle, hasZeroOverZeroNDRule);
                     break;
 
                 case "14":           // N-Klassifikation
-                    string k14Nenner = view.GetRowCellDisplayText(e.RowHandle, view.Columns[zaehlerColName]);
-                    ColorKennzahl("ThereIsASollvorgabe", k14Nenner, ">=", 20M, e, rowHandle, hasZeroOverZeroNDRule);
+                    string k14Zaehler = view.GetRowCellDisplayText(e.RowHandle, view.Columns[zaehlerColName]);
+                    ColorKennzahl("ThereIsASollvorgabe", k14Zaehler, ">=", 20M, e, rowHandle, hasZeroOverZeroNDRule);
                     break;
 
                 case "15":        // R1/2-Resektion
@@ -549,8 +549,8 @@ namespace Blackbox_v2
             GridView view = sender as GridView;
             if (e.RowHandle < 0) return;
 
-            string amoreView = view.GetRowCellDisplayText(e.RowHandle, view.Columns[PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().RelevanteNachsorgejahre)]);
-            if (amoreView == "R")
+            string relevanteNachsorgejahre = view.GetRowCellDisplayText(e.RowHandle, view.Columns[PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().RelevanteNachsorgejahre)]);
+            if (relevanteNachsorgejahre == "R")
             {
                 // The lists below are applied in order, and a later match overwrites an earlier
                 // one. DFS and OAS appear in three lists and end up in the blue of the last one,
@@ -601,8 +601,7 @@ namespace Blackbox_v2
                 };
                 if (grayFifteenRColumnList.Contains(e.Column.FieldName))
                 {
-                    // Same colour as _OddRowColor.
-                    e.Appearance.BackColor = Color.FromArgb(218, 238, 243);
+                    e.Appearance.BackColor = _OddRowColor;
                     e.Appearance.ForeColor = Color.Black;
                 }
 
@@ -630,7 +629,7 @@ namespace Blackbox_v2
                     }
                 }
             }
-            else if (amoreView == "NR" || amoreView == "EZ")
+            else if (relevanteNachsorgejahre == "NR" || relevanteNachsorgejahre == "EZ")
             {
                 List<string> seventeenGrayZRCellList = new List<string>() {
                     PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().JahrDerErstdiagnose),
@@ -676,7 +675,7 @@ namespace Blackbox_v2
                     e.Appearance.ForeColor = Color.Black;
                 }
             }
-            else if (amoreView == string.Empty)
+            else if (relevanteNachsorgejahre == string.Empty)
             {
                 List<string> nineteenGrayCellList = new List<string>() {
                     PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().RelevanteNachsorgejahre),
@@ -739,14 +738,14 @@ namespace Blackbox_v2
             GridView view = sender as GridView;
             if (e.RowHandle < 0) return;
 
-            string amoreCol = view.GetRowCellDisplayText(e.RowHandle, view.Columns[PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().RelevanteNachsorgejahre)]);
-            int anEzCol = RTUtils.CInt32Err(view.GetRowCellDisplayText(e.RowHandle, view.Columns[PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().JahrDerErstdiagnose)]));
+            string relevanteNachsorgejahre = view.GetRowCellDisplayText(e.RowHandle, view.Columns[PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().RelevanteNachsorgejahre)]);
+            int jahrDerErstdiagnose = RTUtils.CInt32Err(view.GetRowCellDisplayText(e.RowHandle, view.Columns[PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().JahrDerErstdiagnose)]));
             int lastRowIndex = view.RowCount - 1;
 
             if (e.Column.FieldName == PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.DTMatrixDataTable>(r => r.FirstOrDefault().FollowUpQuote))
             {
                 int theYearBehind = aEndYear;
-                if ((amoreCol == "R" && (anEzCol == theYearBehind - 4 || anEzCol == theYearBehind - 3 || anEzCol == theYearBehind - 2))
+                if ((relevanteNachsorgejahre == "R" && (jahrDerErstdiagnose == theYearBehind - 4 || jahrDerErstdiagnose == theYearBehind - 3 || jahrDerErstdiagnose == theYearBehind - 2))
                     || e.RowHandle == lastRowIndex)
                 {
                     // Default drawing comes first and the border is painted over it. Handled then
@@ -936,11 +935,11 @@ namespace Blackbox_v2
 
             if (view.SelectedRowsCount == 0) return "";
             string str = "";
-            int[] rowCells = view.GetSelectedRows();
+            int[] selectedRowHandles = view.GetSelectedRows();
             // This is the total over all rows, counted once. It decides separators for every row,
             // so one cell in each of two rows still gets tabs and line breaks.
             var nrSelectedCells = view.GetSelectedCells().Count();
-            foreach (int rowHandle in rowCells)
+            foreach (int rowHandle in selectedRowHandles)
             {
                 view.GetSelectedCells(rowHandle)
                     .ForEach(aGridColumn => 
@@ -1038,10 +1037,10 @@ namespace Blackbox_v2
             {
                 // LocateByDisplayText searches from row 0 and returns the first match. If there is
                 // no match it returns an invalid handle that no styled data row has.
-                int primaerColIndex = view.LocateByDisplayText(0, view.Columns[dTFallubersichtKB.PrimaerfallubersichtTextColumn.ColumnName], "      Eingabe Falldatensatz nicht abgeschlossen ²");
+                int rowHandle = view.LocateByDisplayText(0, view.Columns[dTFallubersichtKB.PrimaerfallubersichtTextColumn.ColumnName], "      Eingabe Falldatensatz nicht abgeschlossen ²");
 
                 // zeile GS
-                if (e.RowHandle == primaerColIndex)
+                if (e.RowHandle == rowHandle)
                 {
                     if (e.Column.FieldName == dTFallubersichtKB.PrimaerfaelleGesamtColumn.ColumnName)
                     {
@@ -1057,10 +1056,10 @@ namespace Blackbox_v2
 
             foreach (var aRow in dTFallubersichtKB)
             {
-                int primaerColIndex = view.LocateByDisplayText(0, view.Columns[dTFallubersichtKB.PrimaerfallubersichtTextColumn.ColumnName], "            davon fehlerhaft ³");
+                int rowHandle = view.LocateByDisplayText(0, view.Columns[dTFallubersichtKB.PrimaerfallubersichtTextColumn.ColumnName], "            davon fehlerhaft ³");
 
                 // zeile A
-                if (e.RowHandle == primaerColIndex)
+                if (e.RowHandle == rowHandle)
                 {
                     if (e.Column.FieldName == dTFallubersichtKB.PrimaerfaelleGesamtColumn.ColumnName)
                     {
@@ -1085,10 +1084,10 @@ namespace Blackbox_v2
 
             foreach (DSPatientDarm.DTFallubersichtMatrixRow aRow in dTFallubersichtMatrix)
             {
-                int primaerColIndex = view.LocateByDisplayText(0, view.Columns[dTFallubersichtMatrix.PrimaerfallubersichtTextColumn.ColumnName], "Primärfalldatensätze absolut");
+                int rowHandle = view.LocateByDisplayText(0, view.Columns[dTFallubersichtMatrix.PrimaerfallubersichtTextColumn.ColumnName], "Primärfalldatensätze absolut");
 
                 // Zeile A
-                if (e.RowHandle == primaerColIndex)
+                if (e.RowHandle == rowHandle)
                 {
                     if (e.Column.FieldName == dTFallubersichtMatrix.FehlerhaftColumn.ColumnName)
                     {
@@ -1104,10 +1103,10 @@ namespace Blackbox_v2
 
             foreach (DSPatientDarm.DTFallubersichtMatrixRow aRow in dTFallubersichtMatrix)
             {
-                int primaerColIndex = view.LocateByDisplayText(0, view.Columns[dTFallubersichtMatrix.PrimaerfallubersichtTextColumn.ColumnName], "Primärfalldatensätze absolut");
+                int rowHandle = view.LocateByDisplayText(0, view.Columns[dTFallubersichtMatrix.PrimaerfallubersichtTextColumn.ColumnName], "Primärfalldatensätze absolut");
 
                 // zeile GS
-                if (e.RowHandle == primaerColIndex)
+                if (e.RowHandle == rowHandle)
                 {
                     if (string.Compare(e.Column.FieldName, dTFallubersichtMatrix.NichtAbgeschlossenColumn.ColumnName, false) == 0)
                     {

@@ -111,7 +111,7 @@ namespace Blackbox_v2
         /// <returns>True if the file's schema document parent node name is member of the string list</returns>
         public bool IsRootValid(string aFilename)
         {
-            List<String> XmlFile_P = new List<String>()
+            List<String> validRootNames = new List<String>()
             {
                 "Patienten",
                 "EDIUM-Studie",
@@ -119,11 +119,11 @@ namespace Blackbox_v2
             };
 
             string rootNode;
-            XDocument Xml_Pdoc = XDocument.Load(aFilename);
+            XDocument xmlDoc = XDocument.Load(aFilename);
             // Only the local name is compared, so a namespace is ignored.
-            rootNode = Xml_Pdoc.Root.Name.LocalName;
+            rootNode = xmlDoc.Root.Name.LocalName;
 
-            return (rootNode.Length > 0 ? XmlFile_P.Contains(rootNode) : false);
+            return (rootNode.Length > 0 ? validRootNames.Contains(rootNode) : false);
         }
 
     }
