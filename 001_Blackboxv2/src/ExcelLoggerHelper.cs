@@ -101,7 +101,7 @@ namespace Blackbox_v2
         /// Opening is silently skipped when the file is absent, for example if the export produced
         /// no file.
         /// </summary>
-        private static void StartProcess(string newExcelFilename)
+        private static void StartProcess(string fileName)
         {
             // Disposing the Process releases only its handle. The application it launched keeps
             // running.
@@ -111,12 +111,12 @@ namespace Blackbox_v2
                 try
                 {
                     // check first if file exists
-                    if (File.Exists(newExcelFilename))
+                    if (File.Exists(fileName))
                     {
                         // With the .NET Framework default of UseShellExecute = true, a document
                         // path as FileName is opened by the shell's file association rather than
                         // run as a program.
-                        process.StartInfo.FileName = newExcelFilename;
+                        process.StartInfo.FileName = fileName;
                         process.Start();
                     }
                 }

@@ -120,8 +120,8 @@ namespace Blackbox_v2.Forms
             {
                 var xmlFileName = GetStudyCasesXmlFileName();
                 var fullFilePath = Path.Combine(folderPath, xmlFileName);
-                XMLServiceDarm xsd = new XMLServiceDarm();
-                xsd.ExportStudyCasesXml(fullFilePath, dsPatDarm, false);
+                XMLServiceDarm xmlServiceDarm = new XMLServiceDarm();
+                xmlServiceDarm.ExportStudyCasesXml(fullFilePath, dsPatDarm, false);
             }
             catch (Exception ex)
             {
@@ -146,8 +146,8 @@ namespace Blackbox_v2.Forms
                 var excelFileName = $"{centerName}_edium_teilnahmequoteexport_{currentDateTime}.xlsx";
                 var exportFilePath = Path.Combine(folderPath, excelFileName);
 
-                ExcelServiceDarm xsd = new ExcelServiceDarm();
-                xsd.ExportEdiumTeilnahmequote(exportFilePath);
+                ExcelServiceDarm excelServiceDarm = new ExcelServiceDarm();
+                excelServiceDarm.ExportEdiumTeilnahmequote(exportFilePath);
             }
             catch (Exception ex)
             {
@@ -163,8 +163,8 @@ namespace Blackbox_v2.Forms
                 // dialog.
                 var xmlFileName = GetStudyCasesXmlFileName();
 
-                XMLServiceDarm xsd = new XMLServiceDarm();
-                xsd.ExportStudyCasesXmlWithFileDialog(xmlFileName, dsPatDarm, false);
+                XMLServiceDarm xmlServiceDarm = new XMLServiceDarm();
+                xmlServiceDarm.ExportStudyCasesXmlWithFileDialog(xmlFileName, dsPatDarm, false);
             }
             catch (Exception ex)
             {

@@ -185,7 +185,7 @@ namespace Blackbox_v2.Forms
 
                 // When the last entry has ZenzierungOderEreignis 1, a second point on the same day
                 // with value 0 drops the step to the axis.
-                if (lastKMWahrscheinlichkeit.ZenzierungOderEreignis == 1)
+                if (lastKMWahrscheinlichkeit.ZenzierungOderEreignis == ConstantsKM.Ereignis)
                     series.Points.Add(new SeriesPoint(lastKMWahrscheinlichkeit.TageBisZensierungOderErignis, new double[] { 0 }));
             }
 
@@ -258,14 +258,14 @@ namespace Blackbox_v2.Forms
             diagram.AxisX.CustomLabels.Add(new CustomAxisLabel(string.Format("{0}{1}{2}{3}{4}", darstellungTime, Environment.NewLine, Environment.NewLine, Environment.NewLine, unterRisikoDict[months])));
             // The tick is placed in days while the label shows years. For example, 6 months gives
             // 182.62 days under the label 0.5.
-            diagram.AxisX.CustomLabels[labelIndex].AxisValue = (months * 30.4368);
+            diagram.AxisX.CustomLabels[labelIndex].AxisValue = (months * ConstantsKM.oneMonthInDays);
         }
 
         private static string GetSixMonthsPeriods(double days)
         {
             // This counts half-years, not years, and the remainder is in twelfths. For example,
             // 273.93 days gives wert 1.5, so the whole part is 1 and the twelfths value is 6.
-            double wert = (double)days / (365.242 / 2);
+            double wert = days / (365.242 / 2);
             int fullyears = (int)Math.Floor(wert);
             double rest = wert - fullyears;
             double twelfths = rest * 12;
@@ -277,7 +277,7 @@ namespace Blackbox_v2.Forms
         private static string GetMonths(double days)
         {
             // Uses 365.25 / 12 = 30.4375 days per month. For example, 91.3125 days gives "3.0".
-            double months = (double)days / (365.25 / 12);
+            double months = days / (365.25 / 12);
             return months.ToString("N1");
         }
 
@@ -344,16 +344,16 @@ namespace Blackbox_v2.Forms
             }
         }
 
-        private void StartProcess(string newExcelFilename)
+        private void StartProcess(string fileName)
         {
             using (Process proc = new())
             {
                 try
                 {
                     //Open the resulting file in the default application:
-                    if (System.IO.File.Exists(newExcelFilename))
+                    if (System.IO.File.Exists(fileName))
                     {
-                        proc.StartInfo.FileName = newExcelFilename;
+                        proc.StartInfo.FileName = fileName;
                         proc.Start();
                         proc.WaitForInputIdle();
                     }
@@ -420,9 +420,6 @@ namespace Blackbox_v2.Forms
 
             string colName = hitInfo.Column == null ? "N/A" : hitInfo.Column.FieldName;
 
-            List<string> clickColumnNames = aClickColumnNames;
-
-
             // This must match the row text exactly, including the year string passed in.
             string gridCellText = $"{"Anzahl Primärfälle"} {aSelectedJahrDerErstiagnoseString}";
             List<string> warningTextList = [gridCellText
@@ -441,7 +438,7 @@ namespace Blackbox_v2.Forms
             // is one of the listed texts, the clicked column is listed, and the cell is neither
             // empty nor zero.
             if ((warningTextList.Contains(warning))
-                && (clickColumnNames.Contains(colName)
+                && (aClickColumnNames.Contains(colName)
                 && FormUtilities.selectedCellIsNotEmptyAndIsNotZero(selectedText)))
             {
                 if (hitInfo.InRow || hitInfo.InRowCell)

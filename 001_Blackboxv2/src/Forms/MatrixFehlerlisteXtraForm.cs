@@ -61,23 +61,23 @@ namespace Blackbox_v2.Forms
             // MouseEventArgs.
             var hitInfo = view.CalcHitInfo((e as MouseEventArgs).Location);
 
-            string florPatient = view.GetFocusedDisplayText();
+            string selectedCell = view.GetFocusedDisplayText();
             // A click outside any column yields "N/A", which matches neither eligible column, so
             // nothing opens.
-            string florPatientColumn = hitInfo.Column == null ? "N/A" : hitInfo.Column.FieldName;
+            string focusedColumnName = hitInfo.Column == null ? "N/A" : hitInfo.Column.FieldName;
 
             // Only PatientID and Fallnummer cells open the patient details; the names come from
             // the typed table's properties, so renaming them there carries over.
             List<string> listOfColumnNames = new List<string>()
             {
             PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.VerifizierungErrorsDataTable>(r => r.FirstOrDefault().PatientID),
-            PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.VerifizierungErrorsDataTable>(r => (object)r.FirstOrDefault().Fallnummer)
+            PropertyUtils.GetPropertyName<Blackbox.Entities.Darm.DSPatientDarm.VerifizierungErrorsDataTable>(r => r.FirstOrDefault().Fallnummer)
             };
 
-            bool columnNameIsEligibleForOpeningForm = listOfColumnNames.Contains(florPatientColumn);
+            bool columnNameIsEligibleForOpeningForm = listOfColumnNames.Contains(focusedColumnName);
 
             // Empty cells and cells showing zero do not open the details.
-            if ((columnNameIsEligibleForOpeningForm) && (FormUtilities.selectedCellIsNotEmptyAndIsNotZero(florPatient)))
+            if ((columnNameIsEligibleForOpeningForm) && (FormUtilities.selectedCellIsNotEmptyAndIsNotZero(selectedCell)))
             {
                 // Clicks on headers or other areas outside a row are ignored.
                 bool cellIsValid = (hitInfo.InRow || hitInfo.InRowCell);
@@ -88,9 +88,9 @@ namespace Blackbox_v2.Forms
                     List<string> selectedFfallnumers = patServ.GetSelectedFallnummer(this.gridViewFehlerlisteMatrix);
                     // The details form gets the focused row handle and the selected case numbers,
                     // and blocks this dialog until closed.
-                    PatientInfoXtraForm modalForm2 = new PatientInfoXtraForm(this.gridViewFehlerlisteMatrix.FocusedRowHandle, selectedFfallnumers);
+                    PatientInfoXtraForm patientInfoForm = new PatientInfoXtraForm(this.gridViewFehlerlisteMatrix.FocusedRowHandle, selectedFfallnumers);
 
-                    modalForm2.ShowDialog();
+                    patientInfoForm.ShowDialog();
                 }
             }
         }

@@ -409,12 +409,12 @@ namespace Blackbox_v2.XML_BlackBox_Plus
 
         private DSPatientDarm FillAndComputeDataset(string aSelectedXMlFilePath)
         {
-            DSPatientDarm _DSSelectedDatenbank = new DSPatientDarm();
-            _DSSelectedDatenbank = _DispatcherAuswahl.FillDarmPatientDatasetWithPatientData(aSelectedXMlFilePath);
+            DSPatientDarm dataset = new DSPatientDarm();
+            dataset = _DispatcherAuswahl.FillDarmPatientDatasetWithPatientData(aSelectedXMlFilePath);
             // The centre list from step 1 is passed in, so it must be loaded before a database is
             // computed.
-            _DSSelectedDatenbank = _DispatcherResearch.DoExtraComputationsRegardingPatients(_DSSelectedDatenbank, _ZentrumInfoList);
-            return _DSSelectedDatenbank;
+            dataset = _DispatcherResearch.DoExtraComputationsRegardingPatients(dataset, _ZentrumInfoList);
+            return dataset;
         }
 
         private DSPatientDarm FillSelectedDatenbank(DSPatientDarm aDSSelectedDatenbank, string aSelectedRegNr)

@@ -6,6 +6,8 @@ namespace Blackbox_v2.XML_BlackBox_Plus
     using System.Collections.Generic;
     using System.Linq;
 
+    using Blackbox.BusinessLogic.Darm;
+
     using DevExpress.Data;
     using DevExpress.XtraCharts;
     using DevExpress.XtraEditors;
@@ -30,7 +32,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
                 + $"{Environment.NewLine}{unterRisikoDictFilter2[months]}{Environment.NewLine}"));
             // labelIndex has to be the position of the label just added. If the collection already
             // held other labels, the wrong label would be moved.
-            diagram.AxisX.CustomLabels[labelIndex].AxisValue = months * 30.4368;
+            diagram.AxisX.CustomLabels[labelIndex].AxisValue = months * ConstantsKM.oneMonthInDays;
         }
 
         #endregion

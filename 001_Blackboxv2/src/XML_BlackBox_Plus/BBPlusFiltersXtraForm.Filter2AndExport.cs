@@ -15,7 +15,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
     public partial class BBPlusFiltersXtraForm : DevExpress.XtraEditors.XtraForm
     {
 		/// <summary>
-		/// Overwrites every filter of the first cohort (F1) with the second cohort's (F2) current
+		/// Overwrites every filter of the second cohort (F2) with the first cohort's (F1) current
 		/// settings. Assigning a value equal to the current one raises no change event, so only
 		/// controls that actually differ fire their handlers.
 		/// </summary>
@@ -470,19 +470,19 @@ namespace Blackbox_v2.XML_BlackBox_Plus
 
         private void btnExportDFSToPDF_Click(object sender, EventArgs e)
         {
-            ExtractChartToPDF(chartControlDFS, "Kaplan-Meier DFS");
+            ExportChartToPDF(chartControlDFS, "Kaplan-Meier DFS");
         }
 
         private void btnExportOASToPDF_Click(object sender, EventArgs e)
         {
-            ExtractChartToPDF(chartControlOAS, "Kaplan-Meier OAS");
+            ExportChartToPDF(chartControlOAS, "Kaplan-Meier OAS");
         }
 
         /// <summary>
         /// Asks for a target path and writes the chart as a one-page-wide landscape PDF, then opens
         /// it. Cancelling the dialog does nothing.
         /// </summary>
-        private void ExtractChartToPDF(DevExpress.XtraCharts.ChartControl aChartControl, string aFileName)
+        private void ExportChartToPDF(DevExpress.XtraCharts.ChartControl aChartControl, string aFileName)
         {
             try {
                 // The chart name is only the suggested file name. The path finally used is
@@ -532,25 +532,24 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         }
         
         /// <summary>
-        /// Opens the given file with whatever program the shell associates with it. Despite the
-        /// parameter name, it is used here for PDFs. A path that does not exist is silently
-        /// ignored.
+        /// Opens the given file with whatever program the shell associates with it. A path that
+        /// does not exist is silently ignored.
         /// </summary>
-        private void StartProcess(string newExcelFilename)
+        private void StartProcess(string fileName)
         {
             // The using block releases only the Process handle. The opened viewer keeps running
             // after this method returns.
-            using (Process excelOpenProcess = new Process())
+            using (Process process = new Process())
             {
                 try
                 {
-                    if (File.Exists(newExcelFilename))
+                    if (File.Exists(fileName))
                     {
-                        excelOpenProcess.StartInfo.FileName = newExcelFilename;
-                        excelOpenProcess.Start();
+                        process.StartInfo.FileName = fileName;
+                        process.Start();
                         // Blocks until the started program reports it is idle, so the wait form
                         // stays up until the viewer is ready.
-                        excelOpenProcess.WaitForInputIdle();
+                        process.WaitForInputIdle();
                     }
                 }
                 catch (Exception exception)

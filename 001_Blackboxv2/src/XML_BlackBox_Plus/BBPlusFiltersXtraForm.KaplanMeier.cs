@@ -58,7 +58,8 @@ namespace Blackbox_v2.XML_BlackBox_Plus
 
             KaplanMeierMitFaelle KaplanMeierMitFaelleFilter1ChangedUICC = new KaplanMeierMitFaelle();
             // This case set is derived from the already filtered matrix and is then filtered again
-            // at line 58. The hit count and the excluded-case tables use this twice-filtered set.
+            // by GetKaplanMeierMitFaelleBasedOnFilter. The hit count and the excluded-case tables
+            // use this twice-filtered set.
             KaplanMeierMitFaelleFilter1ChangedUICC = ServiceKaplanMeier.GetKaplanMeierMitFaelleMitUICC1234AndUICCcannotBeComputedForUnser(matrixMitFaelleFilter1BasedOnFilter);
 
             KaplanMeierMitFaelle KaplanMeierMitFaelleFilter1ChangedUICCBasedOnFilter = new KaplanMeierMitFaelle();
@@ -530,20 +531,20 @@ namespace Blackbox_v2.XML_BlackBox_Plus
             // X-Axis 0
             diagram.AxisX.CustomLabels[0].AxisValue = 0;
 
-            // jahr counts the steps (1 to 16), while jahrAsDouble advances by half a year per
-            // step.
-            int jahr = 0;
-            double jahrAsDouble = 0.0;
+            // labelIndex counts the steps (1 to 16), while darstellungTime advances by half a year
+            // per step.
+            int labelIndex = 0;
+            double darstellungTime = 0.0;
 
             // i runs from 6 to 96 in steps of 6, which gives 16 iterations. Example: the first
-            // step passes i=6, jahrAsDouble=0.5, jahr=1, and the last passes i=96,
-            // jahrAsDouble=8.0, jahr=16.
+            // step passes i=6, darstellungTime=0.5, labelIndex=1, and the last passes i=96,
+            // darstellungTime=8.0, labelIndex=16.
             for (int i = 6; i <= ((96 + 6) - 6); i = i + 6) // 6 bis 96 Monate.
             {
-                jahr += 1;
-                jahrAsDouble += 0.5;
+                labelIndex += 1;
+                darstellungTime += 0.5;
 
-                this.AddCustomLabelUnterRisiko(i, jahrAsDouble, jahr, unterRisikoDictFilter1, unterRisikoDictFilter2, diagram);
+                this.AddCustomLabelUnterRisiko(i, darstellungTime, labelIndex, unterRisikoDictFilter1, unterRisikoDictFilter2, diagram);
             }
         }
 

@@ -116,8 +116,8 @@ namespace Blackbox_v2.XML_BlackBox_Plus
             chkMannlichF1.Checked = true;
 
             // The default age range of 0 to 120 lets through every plausible patient age.
-            spinEditAlterVonF1.EditValue = 0;
-            spinEditAlterBisF1.EditValue = 120;
+            spinEditAlterVonF1.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Von;
+            spinEditAlterBisF1.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Bis;
 
             chkKolonF1.Checked = true;
             chkRektumF1.Checked = true;
@@ -179,8 +179,8 @@ namespace Blackbox_v2.XML_BlackBox_Plus
             chkWeiblichF2.Checked = true;
             chkMannlichF2.Checked = true;
 
-            spinEditAlterVonF2.EditValue = 0;
-            spinEditAlterBisF2.EditValue = 120;
+            spinEditAlterVonF2.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Von;
+            spinEditAlterBisF2.EditValue = ConstantsDarm.AlterBeiErstdiagnose_Default_Bis;
 
             chkKolonF2.Checked = true;
             chkRektumF2.Checked = true;

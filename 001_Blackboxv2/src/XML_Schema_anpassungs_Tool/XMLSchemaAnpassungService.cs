@@ -8,8 +8,6 @@ namespace Blackbox_v2.XML_Schema_anpassungs_Tool
     {
         public XDocument XMLAnpassen(XDocument xDocOriginal)
         {
-            XDocument xDocResult = new XDocument();
-
             xDocOriginal.Element("Patienten")
                 .Elements("Patient")
                 .Elements("Fall")
@@ -23,9 +21,7 @@ namespace Blackbox_v2.XML_Schema_anpassungs_Tool
 
                 });
 
-            xDocResult = xDocOriginal;
-
-            return xDocResult;
+            return xDocOriginal;
         }
     }
 }
