@@ -60,11 +60,11 @@ namespace Blackbox.Research
             allFilenamesInDir.RemoveAll(s => s.StartsWith("FAD")); // remove all the starting with FAD entries
             return allFilenamesInDir;
         }
-        public string setDatenbankPath(string selectedDatebase)
+        public string getDatenbankPath(string selectedDatebase)
         {
             return string.Format("{0}{1}", _DatabaseDirectory, selectedDatebase); // build string here since research project does not access the getDatenbankItems()
         }
-        public string setFileNameBasedOnRegNr(string selectedRegNr)
+        public string getFileNameBasedOnRegNr(string selectedRegNr)
         {
             return string.Format("{0}{1}", selectedRegNr, ".xml");
         }

@@ -47,7 +47,7 @@ namespace Blackbox.Tests
             Directory.CreateDirectory(Path.Combine(research, "XML BlackBox Plus", "Data"));
             new XDocument(new XElement("Root", new XElement("User", new XElement("RegNr", RegNr), new XElement("Pass", Kennwort))))
                 .Save(Path.Combine(research, "XML BlackBox Plus", "Users", "Users.xml"));
-            ErstelleDatenbank(new DispatcherResearch().setDatenbankPath(DatenbankName));
+            ErstelleDatenbank(new DispatcherResearch().getDatenbankPath(DatenbankName));
             string zentren = Path.Combine(Path.GetDirectoryName(typeof(BBPlusXtraForm).Assembly.Location), "XMLSchema", "zertifizierte_dz.xml");
             if (!File.Exists(zentren))
             {
@@ -62,7 +62,7 @@ namespace Blackbox.Tests
         public void Dispose()
         {
             _BBPlusXtraForm.Dispose();
-            File.Delete(new DispatcherResearch().setDatenbankPath(DatenbankName));
+            File.Delete(new DispatcherResearch().getDatenbankPath(DatenbankName));
             Thread.CurrentThread.CurrentCulture = _Culture;
             Thread.CurrentThread.CurrentUICulture = _UICulture;
         }

@@ -361,7 +361,7 @@ namespace Blackbox_v2.XML_BlackBox_Plus
         private bool MakeDatenbankComputations()
         {
             bool IsSuccessfulInComputation = true;
-            string SelectedXMlFilePath = _DispatcherResearch.setDatenbankPath(_SelectedDatenbank);
+            string SelectedXMlFilePath = _DispatcherResearch.getDatenbankPath(_SelectedDatenbank);
             _DSSelectedDatenbank = FillAndComputeDataset(SelectedXMlFilePath);
             if (_DSSelectedDatenbank.Patient.Count == 0)
             {

@@ -31,7 +31,7 @@ namespace Blackbox_v2.XML_Database_Creation_Tool
 
         protected override string GetZielDatei(string[] quellDateien)
         {
-            return new DispatcherResearch().setDatenbankPath("Datenbank.xml");
+            return new DispatcherResearch().getDatenbankPath("Datenbank.xml");
         }
 
         protected override void Ausfuehren(string[] quellDateien, string zielDatei)
