@@ -241,7 +241,7 @@ namespace Blackbox.Tests
             (KaplanMeierMitFaelle km, KaplanMeierUnser unser) Filtere(bool isKolonChecked)
             {
                 // The window's default selection: every box ticked.
-                FilterSelectionResearch fs = new FilterSelectionResearch { jahrVon = 2005, jahrBis = 2026, alterVon = 0, alterBis = 120 };
+                FilterSelectionResearch fs = new FilterSelectionResearch { jahrVon = 2005, jahrBis = 2026, alterVon = ConstantsDarm.AlterBeiErstdiagnose_Default_Von, alterBis = ConstantsDarm.AlterBeiErstdiagnose_Default_Bis };
                 typeof(FilterSelectionResearch).GetProperties().Where(p => p.PropertyType == typeof(bool)).ToList().ForEach(p => p.SetValue(fs, true));
                 fs.isKolonChecked = isKolonChecked;
                 List<Func<DSPatientDarm.FallRow, bool>> filter = InformationServiceResearch.GetFilterListAtResearch(fs);

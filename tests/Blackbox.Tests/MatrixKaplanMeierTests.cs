@@ -206,7 +206,7 @@ namespace Blackbox.Tests
 
         private static FilterSelectionMatrix Filter(bool kolon, bool rektum, string matrixType)
         {
-            return new FilterSelectionMatrix(true, 2015, 2022, kolon, rektum, true, true, true, true, true, true, true, true, true, 0, 120, matrixType);
+            return new FilterSelectionMatrix(true, 2015, 2022, kolon, rektum, true, true, true, true, true, true, true, true, true, ConstantsDarm.AlterBeiErstdiagnose_Default_Von, ConstantsDarm.AlterBeiErstdiagnose_Default_Bis, matrixType);
         }
 
         private class DoubleComparer : IEqualityComparer<double>
