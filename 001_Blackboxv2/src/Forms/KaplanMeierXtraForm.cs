@@ -354,8 +354,8 @@ namespace Blackbox_v2.Forms
                     if (System.IO.File.Exists(fileName))
                     {
                         proc.StartInfo.FileName = fileName;
-                        proc.Start();
-                        proc.WaitForInputIdle();
+                        if (proc.Start())
+                            proc.WaitForInputIdle();
                     }
                 }
                 catch (Exception procEx)

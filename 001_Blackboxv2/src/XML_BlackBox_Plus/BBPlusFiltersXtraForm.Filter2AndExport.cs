@@ -546,10 +546,11 @@ namespace Blackbox_v2.XML_BlackBox_Plus
                     if (File.Exists(fileName))
                     {
                         process.StartInfo.FileName = fileName;
-                        process.Start();
                         // Blocks until the started program reports it is idle, so the wait form
-                        // stays up until the viewer is ready.
-                        process.WaitForInputIdle();
+                        // stays up until the viewer is ready. A viewer already running that takes
+                        // the file starts no new process, and then there is nothing to wait for.
+                        if (process.Start())
+                            process.WaitForInputIdle();
                     }
                 }
                 catch (Exception exception)
